@@ -1,0 +1,96 @@
+using Android.App;
+using Android.Content;
+using Android.Net;
+using Android.OS;
+using System;
+
+namespace CyriVex
+{
+    [Service]
+    class CyriVexService : Service
+    {
+        int tiempo_espera = 60; // Tiempo entre Procesos
+        string msg = "No Existe información para actualizar...";
+        System.Threading.Timer _timer;
+        System.Timers.Timer t;
+
+        public override void OnStart(Intent intent, int startId)
+        {
+            try
+            {
+                base.OnStart(intent, startId);
+                DoStuff();
+            }
+            catch (Exception) { }
+        }
+
+        public override void OnDestroy()
+        {
+            base.OnDestroy();
+        }
+
+        private bool IsConection()
+        {
+            try
+            {
+                bool isconection = false;
+                ConnectivityManager _ConnectionManager = (ConnectivityManager)this.GetSystemService(Android.Content.Context.ConnectivityService);
+                if (_ConnectionManager.ActiveNetworkInfo.IsConnected)
+                {
+                    try
+                    {
+                        string URL = "http://ws.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL";
+                        System.Net.HttpWebRequest req = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(URL);
+                        req.Timeout = 3000;
+                        System.Net.HttpWebResponse resp = (System.Net.HttpWebResponse)req.GetResponse();
+                        if (resp.StatusCode == System.Net.HttpStatusCode.OK)
+                        {
+                            resp.Close();
+                            req.Abort();
+                            return true;
+                        }
+                        resp.Close();
+                        req.Abort();
+                        return false;
+                    }
+                    catch (Exception) { return false; }
+                }
+                else
+                {
+                    return isconection;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        private void DoStuff()
+        {
+            try
+            {
+                t = new System.Timers.Timer();
+                t.Interval = 60000;
+                t.Elapsed += T_Elapsed;
+                t.Start();
+            }
+            catch (Exception) { }
+        }
+
+        private void T_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        {
+            t.Stop();
+            t.Start();
+        }
+
+        private void OnTimerStick()
+        {
+        }
+
+        public override IBinder OnBind(Intent intent)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using Android.OS;
+using Android.Widget;
+using DAL;
+using CyriVex.wsCyriVex;
+using System;
+using System.IO;
+using static Android.OS.AsyncTask;
+using static CyriVex.wsCyriVex.DSCyriVex;
+
+namespace CyriVex
+{
+    public class ProcessLoginInfo : Android.OS.AsyncTask
+    {
+        private readonly MainActivity _ownerActivity;
+        private string _user, _password;
+        private tUsuariosDataTable _logininfo;
+
+        public ProcessLoginInfo(MainActivity owner, string user, string pass)
+        {
+            try
+            {
+                _ownerActivity = owner;
+                _user = user;
+                _password = pass;
+            }
+            catch (Exception ex)
+            {
+                Toast.MakeText(owner, ex.Message, ToastLength.Short).Show();
+            }
+        }
+
+        protected override Java.Lang.Object DoInBackground(params Java.Lang.Object[] @params)
+        {
+            try
+            {
+                if (IsConection())
+                {
+                    CyriVex.wsCyriVex.CyriVex cyriVex = new wsCyriVex.CyriVex();
+                    _logininfo = cyriVex.ExisteUsuario(_user, _password);
+                }
+                else// offline
+                {
+                    _logininfo = new tUsuariosDataTable();
+                    tUsuariosRow row = _logininfo.NewtUsuariosRow();
+
+                    Usuario usuario = DataAccess.GetUsuario(_user, _password);
+                    if (usuario != null)
+                    {
+                        row.idUsuario = usuario.id;
+                        row.usuario = usuario.usuario;
+                        row.clave = usuario.clave;
+                        row.nombre = usuario.nombre;
+                        row.apellidos = usuario.apellidos;
+                        row.idEstado = usuario.idEstado;
+                        row.idMunicipio = usuario.idMunicipio;
+                        row.idCasilla = usuario.idCasilla;
+                        row.activo = usuario.activo;
+
+                        _logininfo.AddtUsuariosRow(row);
+                    }
+                }
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Toast.MakeText(_ownerActivity, ex.Message, ToastLength.Short).Show();
+                return false;
+            }
+        }
+        protected override void OnPostExecute(Java.Lang.Object result)
+        {
+            try
+            {
+                _ownerActivity.ValidateUser(_logininfo);
+            }
+            catch (Exception ex)
+            {
+                Toast.MakeText(_ownerActivity, ex.Message, ToastLength.Short).Show();
+            }
+        }
+
+        private bool IsConection()
+        {
+            try
+            {
+                bool isconection = false;
+                Android.Net.ConnectivityManager _ConnectionManager = (Android.Net.ConnectivityManager)_ownerActivity.GetSystemService(Android.Content.Context.ConnectivityService);
+                if (_ConnectionManager.ActiveNetworkInfo.IsConnected)
+                {
+                    try
+                    {
+                        string URL = "http://ws.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL";
+                        System.Net.HttpWebRequest req = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(URL);
+                        req.Timeout = 3000;
+                        System.Net.HttpWebResponse resp = (System.Net.HttpWebResponse)req.GetResponse();
+                        if (resp.StatusCode == System.Net.HttpStatusCode.OK)
+                        {
+                            resp.Close();
+                            req.Abort();
+                            return true;
+                        }
+                        resp.Close();
+                        req.Abort();
+                        return false;
+                    }
+                    catch (Exception) { return false; }
+                }
+                else
+                {
+                    return isconection;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DAL
+{
+    public class Candidato
+    {
+        public string Nombre { get; set; }
+    }
+}

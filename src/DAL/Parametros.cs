@@ -1,0 +1,7 @@
+namespace DAL
+{
+    public class Parametros
+    {
+        public bool ModoProduccion { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using SQLite;
+
+namespace DAL
+{
+    public class Senado
+    {
+        [PrimaryKey]
+        public int Id { get; set; }
+        public int IdEstado { get; set; }
+        public string Nombre { get; set; }
+        public string Suplente { get; set; }
+    }
+}
