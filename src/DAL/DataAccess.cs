@@ -11,8 +11,6 @@ using CyriVex.wsCyriVex;
 using Java.IO;
 using Java.Lang;
 using SQLite;
-using static Android.Provider.MediaStore;
-using static Android.Provider.Telephony;
 using static CyriVex.wsCyriVex.DSCyriVex;
 using DAL;
 

@@ -113,7 +113,7 @@ namespace CyriVex.Encuesta
                 _txt_partido_noregistrado = this.FindViewById<TextView>(Resource.Id.txt_partido_alc_noregistrado);
                 _txt_partido_noregistrado.Click += _cvnoregistrado_Click;
 
-                var _usuarioregistrado = DAL.DataAccess.GetUsuarioRegistrado();
+                _usuarioregistrado = DAL.DataAccess.GetUsuarioRegistrado();
                 var candidatos = DAL.DataAccess.GetCandidatosAlcalde(_usuarioregistrado.idEstado, _usuarioregistrado.idMunicipio);
 
 

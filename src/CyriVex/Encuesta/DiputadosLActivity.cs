@@ -4,7 +4,6 @@ using Android.Content;
 using Android.OS;
 using Android.Widget;
 using Android.Views;
-using CyriVex.Fonts;
 using System.Collections.Generic;
 using Android.Support.V4.Content;
 using Android.Content.Res;
@@ -16,7 +15,6 @@ using CyriVex.Menu;
 using Newtonsoft.Json;
 using CyriVex.Resultados;
 using System.Threading.Tasks;
-using CyriVex.Menu.Catalogos;
 
 namespace CyriVex.Encuesta
 {

@@ -15,7 +15,6 @@ using CyriVex.Resultados;
 using Newtonsoft.Json;
 using Android.Support.V7.App;
 using System.Collections.Generic;
-using CyriVex.Entidades;
 using Android.Support.V7.Widget;
 using System.Threading.Tasks;
 using Android.Support.V4.Widget;
@@ -225,7 +224,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 1) != null)
                     {
                         _pan.Text = can.Nombre;
-                        _pan.Tag = new Java.Lang.String(can.Id);
+                        _pan.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvPan.Click += _cvPan_Click;
                         _pan.Click += _cvPan_Click;
                         _txt_partido_pan.Click += _cvPan_Click;
@@ -234,7 +233,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 2) != null)
                     {
                         _pri.Text = can.Nombre;
-                        _pri.Tag = new Java.Lang.String(can.Id);
+                        _pri.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvPri.Click += _cvPri_Click;
                         _pri.Click += _cvPri_Click;
                         _txt_partido_pri.Click += _cvPri_Click;
@@ -243,7 +242,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 3) != null)
                     {
                         _prd.Text = can.Nombre;
-                        _prd.Tag = new Java.Lang.String(can.Id);
+                        _prd.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvPrd.Click += _cvPrd_Click;
                         _prd.Click += _cvPrd_Click;
                         _txt_partido_prd.Click += _cvPrd_Click;
@@ -252,7 +251,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 4) != null)
                     {
                         _verde.Text = can.Nombre;
-                        _verde.Tag = new Java.Lang.String(can.Id);
+                        _verde.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvVerde.Click += _cvVerde_Click;
                         _verde.Click += _cvVerde_Click;
                         _txt_partido_verde.Click += _cvVerde_Click;
@@ -261,7 +260,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 5) != null)
                     {
                         _pt.Text = can.Nombre;
-                        _pt.Tag = new Java.Lang.String(can.Id);
+                        _pt.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvPt.Click += _cvPt_Click;
                         _pt.Click += _cvPt_Click;
                         _txt_partido_pt.Click += _cvPt_Click;
@@ -270,7 +269,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 6) != null)
                     {
                         _mc.Text = can.Nombre;
-                        _mc.Tag = new Java.Lang.String(can.Id);
+                        _mc.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvMc.Click += _cvMc_Click;
                         _mc.Click += _cvMc_Click;
                         _txt_partido_mc.Click += _cvMc_Click;
@@ -279,7 +278,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 7) != null)
                     {
                         _na.Text = can.Nombre;
-                        _na.Tag = new Java.Lang.String(can.Id);
+                        _na.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvNa.Click += _cvNa_Click;
                         _na.Click += _cvNa_Click;
                         _txt_partido_na.Click += _cvNa_Click;
@@ -288,7 +287,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 8) != null)
                     {
                         _morena.Text = can.Nombre;
-                        _morena.Tag = new Java.Lang.String(can.Id);
+                        _morena.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvMorena.Click += _cvMorena_Click;
                         _morena.Click += _cvMorena_Click;
                         _txt_partido_morena.Click += _cvMorena_Click;
@@ -297,7 +296,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 9) != null)
                     {
                         _es.Text = can.Nombre;
-                        _es.Tag = new Java.Lang.String(can.Id);
+                        _es.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvEs.Click += _cvEs_Click;
                         _es.Click += _cvEs_Click;
                         _txt_partido_es.Click += _cvEs_Click;
@@ -307,7 +306,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 13) != null)
                     {
                         _pi1.Text = can.Nombre;
-                        _pi1.Tag = new Java.Lang.String(can.Id);
+                        _pi1.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvPi1.Click += _cvPi1_Click;
                         _pi1.Click += _cvPi1_Click;
                         _txt_partido_pi1.Click += _cvPi1_Click;
@@ -317,7 +316,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 14) != null)
                     {
                         _pi2.Text = can.Nombre;
-                        _pi2.Tag = new Java.Lang.String(can.Id);
+                        _pi2.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvPi2.Click += _cvPi2_Click;
                         _pi2.Click += _cvPi2_Click;
                         _txt_partido_pi2.Click += _cvPi2_Click;
@@ -327,7 +326,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 15) != null)
                     {
                         _pi3.Text = can.Nombre;
-                        _pi3.Tag = new Java.Lang.String(can.Id);
+                        _pi3.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvPi3.Click += _cvPi3_Click;
                         _pi3.Click += _cvPi3_Click;
                         _txt_partido_pi3.Click += _cvPi3_Click;
@@ -337,7 +336,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 26) != null)
                     {
                         _pi4.Text = can.Nombre;
-                        _pi4.Tag = new Java.Lang.String(can.Id);
+                        _pi4.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvPi4.Click += _cvPi4_Click;
                         _pi4.Click += _cvPi4_Click;
                         _txt_partido_pi4.Click += _cvPi4_Click;
@@ -347,7 +346,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 27) != null)
                     {
                         _mch.Text = can.Nombre;
-                        _mch.Tag = new Java.Lang.String(can.Id);
+                        _mch.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvmch.Click += _cvmch_Click;
                         _mch.Click += _cvmch_Click;
                         _txt_partido_mch.Click += _cvmch_Click;
@@ -357,7 +356,7 @@ namespace CyriVex.Encuesta
                     if (DataAccess.GetCombinacionGobernador(can.Id, 28) != null)
                     {
                         _cu.Text = can.Nombre;
-                        _cu.Tag = new Java.Lang.String(can.Id);
+                        _cu.Tag = new Java.Lang.String(can.Id.ToString());
                         _cvcu.Click += _cvcu_Click;
                         _cu.Click += _cvcu_Click;
                         _txt_partido_cu.Click += _cvcu_Click;

@@ -10,7 +10,6 @@ using Android.Views;
 using System.Threading.Tasks;
 using DAL;
 using System.Collections.Generic;
-using CyriVex.Utilerias;
 
 namespace CyriVex.Encuesta
 {

@@ -10,7 +10,6 @@ using CyriVex.Resultados;
 using Android.Support.V4.Content;
 using Newtonsoft.Json;
 using DAL;
-using Refractored.Controls;
 using Android.Content.PM;
 using Android.Support.V7.App;
 using System.Threading.Tasks;

@@ -9,7 +9,7 @@ using Android.Support.V7.App;
 using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
-using CyriVex.DAL;
+using DAL;
 using CyriVex.Resultados;
 using Java.Lang;
 using Newtonsoft.Json;

@@ -1,0 +1,2 @@
+<%-- Stand-in for the DorlaVikD SOAP server (not the real one): the service class is compiled into the stand-in server. --%>
+<%@ WebService Language="C#" Class="StandIn.DorlaVikDService" %>
