@@ -39,7 +39,6 @@ namespace Android.App
         }
 
         public Intent Intent { get; set; }
-        public bool IsFinishing => Finishing;
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnResume() { }
@@ -102,7 +101,6 @@ namespace Android.App
             Owner = context;
         }
 
-        public bool IsShowing => Showing;
         public void SetCancelable(bool flag) { Cancelable = flag; }
         public void Show() => Owner.Phone.ShowDialog(this);
         public void Dismiss() => Owner.Phone.DismissDialog(this);
@@ -122,7 +120,7 @@ namespace Android.App
         }
     }
 
-    public enum ProgressDialogStyle { Spinner = 0, Horizontal = 1 }
+    public enum ProgressDialogStyle { Spinner = 0 }
 
     public class ProgressDialog : AlertDialog
     {

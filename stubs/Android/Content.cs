@@ -33,9 +33,7 @@ namespace Android.Content
         ClearTask = 0x8000,
         ClearWhenTaskReset = 0x80000,
         ClearTop = 0x4000000,
-        SingleTop = 0x20000000,
         NewTask = 0x10000000,
-        NoHistory = 0x40000000,
     }
 
     public class Intent : Java.Lang.Object
@@ -51,9 +49,9 @@ namespace Android.Content
         public Intent(string action) { Action = action; }
         public Intent(string action, Net.Uri uri) { Action = action; Data = uri; }
 
-        public string Action { get; set; }
-        public Net.Uri Data { get; set; }
-        public ActivityFlags Flags { get; set; }
+        internal string Action;
+        internal Net.Uri Data;
+        internal ActivityFlags Flags;
 
         public Intent SetData(Net.Uri data) { Data = data; return this; }
         public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
@@ -61,13 +59,8 @@ namespace Android.Content
 
         public Intent PutExtra(string name, string value) { Extras[name] = value; return this; }
         public Intent PutExtra(string name, int value) { Extras[name] = value; return this; }
-        public Intent PutExtra(string name, long value) { Extras[name] = value; return this; }
-        public Intent PutExtra(string name, bool value) { Extras[name] = value; return this; }
 
         public string GetStringExtra(string name) => Extras.TryGetValue(name, out var v) ? v as string : null;
-        public int GetIntExtra(string name, int defaultValue) => Extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
-        public long GetLongExtra(string name, long defaultValue) => Extras.TryGetValue(name, out var v) && v is long l ? l : defaultValue;
-        public bool GetBooleanExtra(string name, bool defaultValue) => Extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
     }
 
     public interface IDialogInterface
@@ -79,7 +72,7 @@ namespace Android.Content
     {
         internal DialogClickEventArgs(int which) { Which = which; }
         /// <summary>-1 positive, -2 negative, -3 neutral, as on Android.</summary>
-        public int Which { get; }
+        internal readonly int Which;
     }
 }
 
@@ -88,22 +81,14 @@ namespace Android.Content.PM
     [Flags]
     public enum ConfigChanges
     {
-        Locale = 0x4,
-        Keyboard = 0x10,
         KeyboardHidden = 0x20,
         Orientation = 0x80,
-        ScreenLayout = 0x100,
-        UiMode = 0x200,
         ScreenSize = 0x400,
-        SmallestScreenSize = 0x800,
     }
 
     public enum ScreenOrientation
     {
-        Unspecified = -1,
-        Landscape = 0,
         Portrait = 1,
-        Sensor = 4,
     }
 
     public enum Permission
@@ -115,9 +100,7 @@ namespace Android.Content.PM
     public class PackageInfo : Java.Lang.Object
     {
         internal PackageInfo() { }
-        public string PackageName { get; internal set; }
         public string VersionName { get; internal set; }
-        public int VersionCode { get; internal set; }
     }
 
     /// <summary>Knows the one installed app: its AndroidManifest.xml.</summary>
@@ -129,7 +112,7 @@ namespace Android.Content.PM
         public PackageInfo GetPackageInfo(string packageName, int flags)
         {
             if (packageName != app.Package) throw new NameNotFoundException(packageName);
-            return new PackageInfo { PackageName = app.Package, VersionName = app.VersionName, VersionCode = app.VersionCode };
+            return new PackageInfo { VersionName = app.VersionName };
         }
 
         internal class NameNotFoundException : Exception

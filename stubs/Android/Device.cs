@@ -8,6 +8,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Threading;
 using Android.App;
@@ -100,8 +101,37 @@ namespace Device
             switch (name)
             {
                 case Context.ConnectivityService: return new Android.Net.ConnectivityManager();
+                case Context.TelephonyService: return new Android.Telephony.TelephonyManager(this);
                 default: return null;
             }
+        }
+
+        /// <summary>The GSM signal strength (ASU, 0..31) the phone reports to listeners.</summary>
+        public int GsmSignal
+        {
+            get => gsmSignal;
+            set { gsmSignal = value; foreach (var l in Listeners()) Signal(l); }
+        }
+        int gsmSignal = 20;
+        readonly List<Android.Telephony.PhoneStateListener> listeners = new List<Android.Telephony.PhoneStateListener>();
+        List<Android.Telephony.PhoneStateListener> Listeners() { lock (listeners) return listeners.ToList(); }
+
+        internal void Listen(Android.Telephony.PhoneStateListener listener, Android.Telephony.PhoneStateListenerFlags events)
+        {
+            lock (listeners)
+            {
+                listeners.Remove(listener);
+                if ((events & Android.Telephony.PhoneStateListenerFlags.SignalStrengths) == 0) return;
+                listeners.Add(listener);
+            }
+            Signal(listener);
+        }
+
+        void Signal(Android.Telephony.PhoneStateListener listener)
+        {
+            var loop = ui;
+            int value = gsmSignal;
+            loop.Post(() => { if (!ended && loop == ui) listener.OnSignalStrengthsChanged(new Android.Telephony.SignalStrength(value)); });
         }
 
         internal void StartActivity(Context from, Intent intent)
@@ -140,7 +170,7 @@ namespace Device
 
             Activity activity;
             try { activity = (Activity)Activator.CreateInstance(type, true); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
+            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
             activity.Host = this;
             activity.Intent = intent;
             lock (sync) stack.Add(activity);
@@ -228,7 +258,7 @@ namespace Device
                     if (!services.TryGetValue(type, out service))
                     {
                         try { service = (Service)Activator.CreateInstance(type, true); }
-                        catch (TargetInvocationException e) { throw e.InnerException; }
+                        catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
                         service.Host = this;
                         services[type] = service;
                     }
@@ -255,9 +285,8 @@ namespace Device
             };
             Action start = () =>
             {
-                try { task.RunPre(); }
+                try { task.RunPre(); background.Add(run); }
                 catch { loop.Busy(-1); throw; }
-                background.Add(run);
             };
             if (OnUiThread) start(); else loop.Post(start);
         }
@@ -339,7 +368,7 @@ namespace Device
             var loop = ui;
             Interlocked.Increment(ref pendingLaunches);
             loop.Post(() => Launch(new Intent(AppContext, type), loop));
-            return ScreenWhenIdle();
+            return Screen();
         }
 
         Type FindActivity(string name, out string error)
@@ -407,7 +436,7 @@ namespace Device
                 ui.Post(() => { try { error = action(); } finally { done.Set(); } });
                 done.Wait(IdleLimit);
             }
-            return error ?? ScreenWhenIdle();
+            return error ?? Screen();
         }
 
         void ForgetPrinted()
@@ -415,10 +444,11 @@ namespace Device
             lock (shown) { shown.RemoveRange(0, Math.Min(printed, shown.Count)); printed = 0; }
         }
 
-        string ScreenWhenIdle()
+        /// <summary>The screen once the UI is idle (as Start and Run return it).</summary>
+        public string Screen()
         {
             bool idle = ui.WaitIdle(IdleLimit, () => ended);
-            string screen = Screen();
+            string screen = Render();
             return idle ? screen : screen + $"\nbusy: the app did not become idle within {IdleLimit.TotalSeconds:0} s";
         }
 
@@ -552,7 +582,7 @@ namespace Device
 
         /// <summary>The activity's class, each view with an id in layout order, the open dialog, and what
         /// was shown or started since the last command.</summary>
-        public string Screen()
+        string Render()
         {
             var sb = new StringBuilder();
             var top = Current;
@@ -621,7 +651,8 @@ namespace Device
             Console.InputEncoding = new UTF8Encoding(false);
             string here = AppDomain.CurrentDomain.BaseDirectory;
             string path = args.Length > 0 ? args[0] : Path.Combine(here, "CyriVex.dll");
-            if (args.Length == 0 && !File.Exists(path)) path = Path.Combine(here, "../../../../src/CyriVex/bin/Debug/net48/CyriVex.dll");
+            // Else the app's build output in this repository (the exe is in stubs/Android/bin/Debug/net48).
+            if (args.Length == 0 && !File.Exists(path)) path = Path.Combine(here, "../../../../../src/CyriVex/bin/Debug/net48/CyriVex.dll");
             path = Path.GetFullPath(path);
             if (!File.Exists(path))
             {
@@ -631,20 +662,24 @@ namespace Device
             // The app was built against this assembly: give it this one, not a copy beside the app.
             AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
                 new AssemblyName(e.Name).Name == typeof(Phone).Assembly.GetName().Name ? typeof(Phone).Assembly : null;
+            // The screens go to standard output; what the app itself writes to the console goes to
+            // standard error, as an app's output goes to the log on a phone.
+            var screens = Console.Out;
+            Console.SetOut(Console.Error);
             var phone = new Phone(Assembly.LoadFrom(path)) { Log = Console.Error };
-            Console.WriteLine(phone.Start(args.Length > 1 ? args[1] : null));
-            Console.WriteLine();
+            screens.WriteLine(phone.Start(args.Length > 1 ? args[1] : null));
+            screens.WriteLine();
             string line;
             while (!phone.Ended && (line = Console.ReadLine()) != null)
             {
                 line = line.Trim();
                 if (line == "") continue;
                 if (line == "quit") break;
-                Console.WriteLine(phone.Run(line));
-                Console.WriteLine();
+                screens.WriteLine(phone.Run(line));
+                screens.WriteLine();
             }
             phone.Stop();
-            Console.Out.Flush();
+            screens.Flush();
             Environment.Exit(0);   // the console only: app timers and threads end with the process
             return 0;
         }

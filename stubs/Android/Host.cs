@@ -47,7 +47,7 @@ namespace Device
         AppInfo(Assembly assembly)
         {
             Assembly = assembly;
-            Folder = Path.GetDirectoryName(assembly.Location);
+            Folder = FolderOf(assembly);
             Resources = new Android.Content.Res.Resources(this);
             Assets = new Android.Content.Res.AssetManager(Path.Combine(Folder, "Assets"));
 
@@ -87,6 +87,17 @@ namespace Device
                 VersionName = (string)root.Attribute(AndroidNs + "versionName") ?? "";
                 int.TryParse((string)root.Attribute(AndroidNs + "versionCode"), out VersionCode);
             }
+        }
+
+        /// <summary>The folder the app was built to (its CodeBase: a test runner may run a shadow copy
+        /// that has the assembly without its resource files).</summary>
+        static string FolderOf(Assembly assembly)
+        {
+            var folders = new List<string>();
+            try { folders.Add(Path.GetDirectoryName(new Uri(assembly.CodeBase).LocalPath)); } catch (Exception) { }
+            folders.Add(Path.GetDirectoryName(assembly.Location));
+            return folders.FirstOrDefault(f => Directory.Exists(Path.Combine(f, "Resources"))
+                || File.Exists(Path.Combine(f, "Properties", "AndroidManifest.xml"))) ?? folders[folders.Count - 1];
         }
 
         static IEnumerable<Type> Types(Assembly assembly)

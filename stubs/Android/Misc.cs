@@ -79,6 +79,19 @@ namespace Android.Media
 
 namespace Android.Telephony
 {
+    [System.Flags]
+    public enum PhoneStateListenerFlags { None = 0, SignalStrengths = 0x100 }
+
+    /// <summary>A GSM phone whose signal the device sets (Phone.GsmSignal).</summary>
+    public class TelephonyManager : Java.Lang.Object
+    {
+        readonly Device.Phone phone;
+        internal TelephonyManager(Device.Phone phone) { this.phone = phone; }
+
+        /// <summary>As on Android, a new listener hears the current signal strength at once (on the UI thread).</summary>
+        public void Listen(PhoneStateListener listener, PhoneStateListenerFlags events) => phone.Listen(listener, events);
+    }
+
     public class PhoneStateListener : Java.Lang.Object
     {
         public virtual void OnSignalStrengthsChanged(SignalStrength signalStrength) { }

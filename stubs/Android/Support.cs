@@ -30,17 +30,16 @@ namespace Android.Support.V4.Widget
         public const int Start = 8388611;
     }
 
+    /// <summary>The device never opens the drawer: `menu ID` picks its items directly.</summary>
     public class DrawerLayout : ViewGroup
     {
-        bool open;
-
         public DrawerLayout(Context context) : base(context) { }
 
         public interface IDrawerListener { }
 
         public void AddDrawerListener(IDrawerListener listener) { }
-        public void CloseDrawers() { open = false; }
-        public bool IsDrawerOpen(int gravity) => open;
+        public void CloseDrawers() { }
+        public bool IsDrawerOpen(int gravity) => false;
     }
 }
 
@@ -93,11 +92,7 @@ namespace Android.Support.V7.App
     public class ActionBarDrawerToggle : Java.Lang.Object, Android.Support.V4.Widget.DrawerLayout.IDrawerListener
     {
         public ActionBarDrawerToggle(Android.App.Activity activity, Android.Support.V4.Widget.DrawerLayout drawerLayout,
-            Android.Support.V7.Widget.Toolbar toolbar, int openDrawerContentDescRes, int closeDrawerContentDescRes)
-        {
-            activity.GetString(openDrawerContentDescRes);
-            activity.GetString(closeDrawerContentDescRes);
-        }
+            Android.Support.V7.Widget.Toolbar toolbar, int openDrawerContentDescRes, int closeDrawerContentDescRes) { }
 
         public void SyncState() { }
     }
@@ -129,8 +124,6 @@ namespace Android.Support.Design.Widget
 
     public class Snackbar : Java.Lang.Object
     {
-        public const int LengthIndefinite = -2;
-        public const int LengthShort = -1;
         public const int LengthLong = 0;
 
         readonly View view;
@@ -179,7 +172,6 @@ namespace Android.Support.Design.Widget
         {
             internal NavigationItemSelectedEventArgs(IMenuItem item) { MenuItem = item; }
             public IMenuItem MenuItem { get; }
-            public bool Handled { get; set; } = true;
         }
     }
 }

@@ -34,7 +34,7 @@ namespace Android.Views
         public View FindViewById(int id) => Find(id);
         public T FindViewById<T>(int id) where T : View => Cast<T>(Find(id));
 
-        public virtual bool PerformClick()
+        internal virtual bool PerformClick()
         {
             if (Click == null) return false;
             Click(this, EventArgs.Empty);
@@ -131,7 +131,7 @@ namespace Android.Widget
         public TextView(Context context) : base(context) { }
 
         public string Text { get => text; set { CheckThread(); text = value ?? ""; } }
-        public string Hint { get; set; }
+        internal string Hint;
 
         internal override string ScreenText => Text;
     }
@@ -167,7 +167,7 @@ namespace Android.Widget
         internal virtual void Toggle() => Checked = !Checked;
 
         /// <summary>A tap toggles the button, then runs its click handlers.</summary>
-        public override bool PerformClick()
+        internal override bool PerformClick()
         {
             Toggle();
             base.PerformClick();
