@@ -91,6 +91,8 @@ namespace CyriVex
                 usuario.issenado = infoLogin[0].issenado;
                 usuario.isgobernador = infoLogin[0].isgobernador;
                 usuario.isalcalde = infoLogin[0].isalcalde;
+                usuario.isfederales = infoLogin[0].isfederales;
+                usuario.islocales = infoLogin[0].islocales;
 
                 DataAccess.SetUsuarioRegistrado(usuario);
 
