@@ -54,7 +54,14 @@ namespace CyriVex
                         row.idEstado = usuario.idEstado;
                         row.idMunicipio = usuario.idMunicipio;
                         row.idCasilla = usuario.idCasilla;
+                        row.idSecion = usuario.idSecion;
                         row.activo = usuario.activo;
+                        row.ispresidente = usuario.ispresidente;
+                        row.issenado = usuario.issenado;
+                        row.isfederales = usuario.isfederales;
+                        row.isgobernador = usuario.isgobernador;
+                        row.islocales = usuario.islocales;
+                        row.isalcalde = usuario.isalcalde;
 
                         _logininfo.AddtUsuariosRow(row);
                     }

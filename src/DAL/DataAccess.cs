@@ -1035,8 +1035,12 @@ namespace DAL
                     usuario.idCasilla = tUsuario.idCasilla;
                     usuario.idSecion = tUsuario.idSecion;
                     usuario.activo = tUsuario.activo;
+                    usuario.ispresidente = tUsuario.ispresidente;
+                    usuario.issenado = tUsuario.issenado;
                     usuario.isfederales = tUsuario.isfederales;
+                    usuario.isgobernador = tUsuario.isgobernador;
                     usuario.islocales = tUsuario.islocales;
+                    usuario.isalcalde = tUsuario.isalcalde;
                     connection.Insert(usuario);
                 }
                 #endregion

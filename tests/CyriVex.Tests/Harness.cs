@@ -86,6 +86,7 @@ namespace CyriVex.Tests
             Directory.CreateDirectory(Sdcard);
             Environment.SetEnvironmentVariable("EXTERNAL_STORAGE", Sdcard);
             EnLinea(true);
+            Dia_D.MainDiaDActivity.MyAsyncProcess = null; // a new app process
             Phone = new Device.Phone(typeof(InstalacionActivity).Assembly);
         }
 

@@ -53,7 +53,8 @@ namespace CyriVex.Certificacion
         private void Certificar()
         {
             //Totales de candidatos del servidor (guardados por el splash) contra los del dispositivo
-            DAL.TValidacionCandidatos validacion = DAL.DataAccess.GetValidacionCandidatos() ?? new DAL.TValidacionCandidatos();
+            DAL.TValidacionCandidatos servidor = DAL.DataAccess.GetValidacionCandidatos();
+            DAL.TValidacionCandidatos validacion = servidor ?? new DAL.TValidacionCandidatos();
             DAL.TValidacionCandidatosLocal validacionlocal = DAL.DataAccess.GetValidacionCandidatosLocal() ?? new DAL.TValidacionCandidatosLocal();
 
             DAL.CertificacionApp certificacion = new DAL.CertificacionApp();
@@ -82,7 +83,9 @@ namespace CyriVex.Certificacion
             certificacion.erroralcalde = Comparar(validacionlocal.Total_Alcalde, validacion.Total_Alcalde);
             _txtalcalde.Text = Linea(Resource.String.cert_alcalde, validacionlocal.Total_Alcalde, certificacion.erroralcalde);
 
-            bool correcta = certificacion.errorpresidente == "" &&
+            //Sin los totales del servidor no hay nada que certificar
+            bool correcta = servidor != null &&
+                certificacion.errorpresidente == "" &&
                 certificacion.errorsenador == "" &&
                 certificacion.errordiputadof == "" &&
                 certificacion.errorgobernador == "" &&
