@@ -15,53 +15,11 @@ namespace CyriVex.wsPos {
         }
         
         /// <remarks/>
-        public void GetFrasesAsync(string terminal) {
-            this.GetFrasesAsync(terminal, null);
-        }
-        
-        /// <remarks/>
-        public void GetFrasesAsync(string terminal, object userState) {
-            if ((this.GetFrasesOperationCompleted == null)) {
-                this.GetFrasesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFrasesOperationCompleted);
-            }
-            this.InvokeAsync("GetFrases", new object[] {
-                        terminal}, this.GetFrasesOperationCompleted, userState);
-        }
-        
-        private void OnGetFrasesOperationCompleted(object arg) {
-            if ((this.GetFrasesCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFrasesCompleted(this, new GetFrasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
-        }
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("wsPOS/GetZona", RequestNamespace="wsPOS", ResponseNamespace="wsPOS", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetZona(string terminal) {
             object[] results = this.Invoke("GetZona", new object[] {
                         terminal});
             return ((string)(results[0]));
-        }
-        
-        /// <remarks/>
-        public void GetZonaAsync(string terminal) {
-            this.GetZonaAsync(terminal, null);
-        }
-        
-        /// <remarks/>
-        public void GetZonaAsync(string terminal, object userState) {
-            if ((this.GetZonaOperationCompleted == null)) {
-                this.GetZonaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetZonaOperationCompleted);
-            }
-            this.InvokeAsync("GetZona", new object[] {
-                        terminal}, this.GetZonaOperationCompleted, userState);
-        }
-        
-        private void OnGetZonaOperationCompleted(object arg) {
-            if ((this.GetZonaCompleted != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetZonaCompleted(this, new GetZonaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
-            }
         }
         
         private void OnCargarPublicidadOperationCompleted(object arg) {
@@ -76,10 +34,6 @@ namespace CyriVex.wsPos {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.SendMailBienvenidaCompleted(this, new SendMailBienvenidaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
-        }
-        
-        public new void CancelAsync(object userState) {
-            base.CancelAsync(userState);
         }
         
         private bool IsLocalFileSystemWebService(string url) {
