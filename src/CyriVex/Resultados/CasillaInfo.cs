@@ -30,13 +30,12 @@ namespace CyriVex.Resultados
     }
 
     /// <summary>
-    /// Acta de apertura de la casilla que se envía con AbrirCasilla
+    /// Acta de la casilla: funcionarios de la mesa directiva
     /// </summary>
-    public class AperturaCasilla
+    public abstract class ActaCasilla
     {
         [PrimaryKey, AutoIncrement]
         public int Id { get; set; }
-        public string HoraApertura { get; set; }
         public string Presidente { get; set; }
         public string Secretario1 { get; set; }
         public string Secretario2 { get; set; }
@@ -48,21 +47,19 @@ namespace CyriVex.Resultados
     }
 
     /// <summary>
+    /// Acta de apertura de la casilla que se envía con AbrirCasilla
+    /// </summary>
+    public class AperturaCasilla : ActaCasilla
+    {
+        public string HoraApertura { get; set; }
+    }
+
+    /// <summary>
     /// Acta de cierre de la casilla que se envía con CerrarCasilla
     /// </summary>
-    public class CierreCasilla
+    public class CierreCasilla : ActaCasilla
     {
-        [PrimaryKey, AutoIncrement]
-        public int Id { get; set; }
         public string HoraCierre { get; set; }
-        public string Presidente { get; set; }
-        public string Secretario1 { get; set; }
-        public string Secretario2 { get; set; }
-        public string Escrutador1 { get; set; }
-        public string Escrutador2 { get; set; }
-        public string Escrutador3 { get; set; }
-        public string FechaHora { get; set; }
-        public bool Enviado { get; set; }
     }
 
     /// <summary>
