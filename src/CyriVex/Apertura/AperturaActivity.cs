@@ -53,7 +53,7 @@ namespace CyriVex.Apertura
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 
@@ -68,12 +68,12 @@ namespace CyriVex.Apertura
             {
                 if (Texto(_txthora) == "")
                 {
-                    MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), GetString(Resource.String.apertura_falta_hora));
+                    this.MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), GetString(Resource.String.apertura_falta_hora));
                     return;
                 }
                 if (Texto(_txtpresidente) == "")
                 {
-                    MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), GetString(Resource.String.apertura_falta_presidente));
+                    this.MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), GetString(Resource.String.apertura_falta_presidente));
                     return;
                 }
 
@@ -94,22 +94,8 @@ namespace CyriVex.Apertura
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
-        }
-
-        private void MostrarMensaje(string titulo, string mensaje)
-        {
-            var alert = new AlertDialog.Builder(this, Resource.Style.AlertDialogTheme);
-            alert.SetTitle(titulo);
-            alert.SetMessage(mensaje);
-            alert.SetPositiveButton(GetString(Resource.String.Aceptar), (c, ev) =>
-            {
-                alert.Dispose();
-            });
-
-            AlertDialog alert1 = alert.Create();
-            alert1.Show();
         }
 
         public override bool OnSupportNavigateUp()

@@ -46,7 +46,7 @@ namespace CyriVex.Certificacion
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 
@@ -170,22 +170,8 @@ namespace CyriVex.Certificacion
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
-        }
-
-        private void MostrarMensaje(string titulo, string mensaje)
-        {
-            var alert = new AlertDialog.Builder(this, Resource.Style.AlertDialogTheme);
-            alert.SetTitle(titulo);
-            alert.SetMessage(mensaje);
-            alert.SetPositiveButton(GetString(Resource.String.Aceptar), (c, ev) =>
-            {
-                alert.Dispose();
-            });
-
-            AlertDialog alert1 = alert.Create();
-            alert1.Show();
         }
     }
 }

@@ -43,7 +43,7 @@ namespace CyriVex.Configurar
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 
@@ -79,7 +79,7 @@ namespace CyriVex.Configurar
 
                     if (faltante != null)
                     {
-                        MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), faltante);
+                        this.MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), faltante);
                         return;
                     }
                 }
@@ -95,7 +95,7 @@ namespace CyriVex.Configurar
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 
@@ -111,34 +111,20 @@ namespace CyriVex.Configurar
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 
         public void RepresentanteNoEncontrado()
         {
             progress.Dismiss();
-            MostrarMensaje(GetString(Resource.String.lfa_titulo_no_encontrado), GetString(Resource.String.lfa_no_encontrado));
+            this.MostrarMensaje(GetString(Resource.String.lfa_titulo_no_encontrado), GetString(Resource.String.lfa_no_encontrado));
         }
 
         public void ErrorRegistro(string mensaje)
         {
             progress.Dismiss();
-            MostrarMensaje(GetString(Resource.String.Error), mensaje);
-        }
-
-        private void MostrarMensaje(string titulo, string mensaje)
-        {
-            var alert = new AlertDialog.Builder(this, Resource.Style.AlertDialogTheme);
-            alert.SetTitle(titulo);
-            alert.SetMessage(mensaje);
-            alert.SetPositiveButton(GetString(Resource.String.Aceptar), (c, ev) =>
-            {
-                alert.Dispose();
-            });
-
-            AlertDialog alert1 = alert.Create();
-            alert1.Show();
+            this.MostrarMensaje(GetString(Resource.String.Error), mensaje);
         }
     }
 

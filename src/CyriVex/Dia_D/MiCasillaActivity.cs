@@ -49,7 +49,7 @@ namespace CyriVex.Dia_D
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 
@@ -60,7 +60,7 @@ namespace CyriVex.Dia_D
                 string direccion = (_txtdireccion.Text ?? "").Trim();
                 if (direccion == "")
                 {
-                    MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), GetString(Resource.String.micasilla_falta_direccion));
+                    this.MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), GetString(Resource.String.micasilla_falta_direccion));
                     return;
                 }
 
@@ -92,22 +92,8 @@ namespace CyriVex.Dia_D
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
-        }
-
-        private void MostrarMensaje(string titulo, string mensaje)
-        {
-            var alert = new AlertDialog.Builder(this, Resource.Style.AlertDialogTheme);
-            alert.SetTitle(titulo);
-            alert.SetMessage(mensaje);
-            alert.SetPositiveButton(GetString(Resource.String.Aceptar), (c, ev) =>
-            {
-                alert.Dispose();
-            });
-
-            AlertDialog alert1 = alert.Create();
-            alert1.Show();
         }
 
         public override bool OnSupportNavigateUp()

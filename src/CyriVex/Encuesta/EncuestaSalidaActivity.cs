@@ -46,7 +46,7 @@ namespace CyriVex.Encuesta
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 
@@ -57,7 +57,7 @@ namespace CyriVex.Encuesta
                 if (_spedad.SelectedItemPosition < 0 || _spsexo.SelectedItemPosition < 0 ||
                     _spescolaridad.SelectedItemPosition < 0 || _spdecision.SelectedItemPosition < 0)
                 {
-                    MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), GetString(Resource.String.encuesta_salida_falta_respuesta));
+                    this.MostrarMensaje(GetString(Resource.String.titulo_datos_incompletos), GetString(Resource.String.encuesta_salida_falta_respuesta));
                     return;
                 }
 
@@ -102,22 +102,8 @@ namespace CyriVex.Encuesta
             }
             catch (Exception ex)
             {
-                MostrarMensaje(GetString(Resource.String.Error), ex.Message);
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
-        }
-
-        private void MostrarMensaje(string titulo, string mensaje)
-        {
-            var alert = new AlertDialog.Builder(this, Resource.Style.AlertDialogTheme);
-            alert.SetTitle(titulo);
-            alert.SetMessage(mensaje);
-            alert.SetPositiveButton(GetString(Resource.String.Aceptar), (c, ev) =>
-            {
-                alert.Dispose();
-            });
-
-            AlertDialog alert1 = alert.Create();
-            alert1.Show();
         }
 
         public override void OnBackPressed()
