@@ -8,8 +8,6 @@ namespace CyriVex.Tests
     /// <summary>My casilla, Día D, the opening of the casilla and the switch to production mode.</summary>
     public class DiaDTests : Prueba
     {
-        const string Direccion = "Escuela Primaria Los Fresnos, San Ramiro";
-
         public DiaDTests(Servidor servidor) : base(servidor) { }
 
         [Fact]
@@ -190,13 +188,6 @@ namespace CyriVex.Tests
             }
             // once only: the next screen resumed stays
             Assert.StartsWith("CyriVex.UbicaCasilla.UbicaCasillaActivity", Phone.Run(ubica));
-        }
-
-        /// <summary>Main menu, then my casilla registered with its address: Día D, once its sends ran.</summary>
-        string DiaD()
-        {
-            MenuPrincipal();
-            return Correr("menu nav_miCasilla", "type edt_mc_direccion " + Direccion, "click btn_mc_registrar");
         }
 
         string Terminal()

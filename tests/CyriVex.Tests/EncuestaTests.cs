@@ -180,14 +180,15 @@ namespace CyriVex.Tests
         [Fact]
         public void ElVotanteQueNoAceptaQuedaRechazadoYElQueAceptaVaALaEncuestaDeSalida()
         {
-            Registrar();
-            Phone.Run("start CyriVex.Menu.VotarActivity");
+            DiaD();
+            Assert.StartsWith("CyriVex.Menu.VotarActivity", Phone.Run("click btn_diad_votar"));
             Assert.StartsWith("CyriVex.Encuesta.VotarActivity", Phone.Run("click btnno"));   // through "finished"
             var rechazo = Assert.Single(Votos());
             Assert.True(rechazo.isrechazado);
             Assert.Equal("0101-B1", rechazo.casilla);
 
-            Phone.Run("start CyriVex.Menu.VotarActivity");
+            Phone.Start();   // the app again, from the launcher
+            Correr("menu nav_miCasilla", "click btn_diad_votar");
             Assert.StartsWith("CyriVex.Encuesta.EncuestaSalidaActivity", Phone.Run("click btnsi"));
         }
 
@@ -196,8 +197,8 @@ namespace CyriVex.Tests
         [Fact]
         public void LaEncuestaDeSalidaGuardaLasRespuestasYAbreElPrimerPuesto()
         {
-            Registrar();
-            Phone.Run("start CyriVex.Encuesta.EncuestaSalidaActivity");
+            DiaD();
+            Correr("click btn_diad_votar", "click btnsi");
             Correr("select sp_es_edad 2", "select sp_es_sexo 1", "select sp_es_escolaridad 4", "select sp_es_decision 3");
             Assert.StartsWith("CyriVex.Encuesta.PresidenteActivity", Phone.Run("click btn_es_continuar"));
             using (var db = DbLocal())

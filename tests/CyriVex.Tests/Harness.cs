@@ -78,6 +78,7 @@ namespace CyriVex.Tests
         protected readonly Servidor Servidor;
         protected readonly Device.Phone Phone;
         protected readonly string Sdcard;
+        protected const string Direccion = "Escuela Primaria Los Fresnos, San Ramiro";
 
         protected Prueba(Servidor servidor)
         {
@@ -128,6 +129,13 @@ namespace CyriVex.Tests
         {
             Registrar();
             return Correr("click btn_cert_continuar");
+        }
+
+        /// <summary>Main menu, then my casilla registered with its address: Día D, once its sends ran.</summary>
+        protected string DiaD()
+        {
+            MenuPrincipal();
+            return Correr("menu nav_miCasilla", "type edt_mc_direccion " + Direccion, "click btn_mc_registrar");
         }
 
         public void Dispose()

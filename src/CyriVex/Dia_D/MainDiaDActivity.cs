@@ -32,6 +32,7 @@ namespace CyriVex.Dia_D
         TextView _txtalcalde;
         Button _btnapertura;
         Button _btnencuesta;
+        Button _btnvotar;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -65,6 +66,9 @@ namespace CyriVex.Dia_D
 
                 _btnencuesta = FindViewById<Button>(Resource.Id.btn_diad_encuesta);
                 _btnencuesta.Click += _btnencuesta_Click;
+
+                _btnvotar = FindViewById<Button>(Resource.Id.btn_diad_votar);
+                _btnvotar.Click += _btnvotar_Click;
 
                 //Estado actual de cada envío
                 ActualizarRegCasillaMsg();
@@ -202,6 +206,19 @@ namespace CyriVex.Dia_D
             {
                 //Exit poll: inicio de sesión del encuestador
                 var intent = new Intent(this, typeof(MainActivity));
+                StartActivity(intent);
+                Finish();
+            }
+            catch (Exception)
+            { }
+        }
+
+        private void _btnvotar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                //Acuerdo del votante y encuesta de salida
+                var intent = new Intent(this, typeof(VotarActivity));
                 StartActivity(intent);
                 Finish();
             }

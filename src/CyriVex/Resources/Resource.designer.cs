@@ -312,6 +312,7 @@ namespace CyriVex
 			public const int sp_es_escolaridad = 0x7f02802a;
 			public const int sp_es_decision = 0x7f02802b;
 			public const int btn_es_continuar = 0x7f02802c;
+			public const int btn_diad_votar = 0x7f02802d;
 		}
 
 		public partial class String
@@ -396,6 +397,7 @@ namespace CyriVex
 			public const int encuesta_salida_decision = 0x7f03803f;
 			public const int encuesta_salida_continuar = 0x7f038040;
 			public const int encuesta_salida_falta_respuesta = 0x7f038041;
+			public const int diad_btn_votar = 0x7f038042;
 		}
 
 		public partial class Style
