@@ -9,7 +9,6 @@ using Android.Support.V7.App;
 using Android.Widget;
 using CyriVex.Resultados;
 using Exception = System.Exception;
-using AlertDialog = Android.Support.V7.App.AlertDialog;
 
 namespace CyriVex.Configurar
 {

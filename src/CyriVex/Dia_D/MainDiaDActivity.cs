@@ -9,7 +9,6 @@ using Android.Widget;
 using CyriVex.Menu;
 using CyriVex.Resultados;
 using Exception = System.Exception;
-using AlertDialog = Android.Support.V7.App.AlertDialog;
 
 namespace CyriVex.Dia_D
 {
@@ -97,16 +96,7 @@ namespace CyriVex.Dia_D
             }
             catch (Exception ex)
             {
-                var alert = new AlertDialog.Builder(this, Resource.Style.AlertDialogTheme);
-                alert.SetTitle(GetString(Resource.String.Error));
-                alert.SetMessage(ex.Message);
-                alert.SetPositiveButton(GetString(Resource.String.Aceptar), (c, ev) =>
-                {
-                    alert.Dispose();
-                });
-
-                AlertDialog alert1 = alert.Create();
-                alert1.Show();
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 

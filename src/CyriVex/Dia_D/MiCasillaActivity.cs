@@ -9,7 +9,6 @@ using Android.Widget;
 using CyriVex.Menu;
 using CyriVex.Resultados;
 using Exception = System.Exception;
-using AlertDialog = Android.Support.V7.App.AlertDialog;
 
 namespace CyriVex.Dia_D
 {

@@ -10,7 +10,6 @@ using DAL;
 using CyriVex.Menu;
 using CyriVex.Resultados;
 using Exception = System.Exception;
-using AlertDialog = Android.Support.V7.App.AlertDialog;
 
 namespace CyriVex.Encuesta
 {
