@@ -11,7 +11,7 @@ namespace CyriVex
             if (imageView == null) return;
             var drawable = imageView.Drawable;
             if (drawable != null)
-                (drawable as BitmapDrawable).Bitmap.Recycle();
+                (drawable as BitmapDrawable)?.Bitmap.Recycle();
         }
 
         public static Bitmap LoadAndResizeBitmap(this string fileName, int width, int height)

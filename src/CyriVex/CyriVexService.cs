@@ -26,6 +26,7 @@ namespace CyriVex
 
         public override void OnDestroy()
         {
+            t?.Dispose();
             base.OnDestroy();
         }
 
@@ -70,6 +71,7 @@ namespace CyriVex
         {
             try
             {
+                t?.Dispose();
                 t = new System.Timers.Timer();
                 t.Interval = 60000;
                 t.Elapsed += T_Elapsed;

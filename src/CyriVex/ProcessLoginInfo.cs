@@ -71,7 +71,7 @@ namespace CyriVex
             }
             catch (Exception ex)
             {
-                Toast.MakeText(_ownerActivity, ex.Message, ToastLength.Short).Show();
+                _ownerActivity.RunOnUiThread(() => Toast.MakeText(_ownerActivity, ex.Message, ToastLength.Short).Show());
                 return false;
             }
         }

@@ -54,7 +54,7 @@ namespace CyriVex
 		private MediaPlayer player;
 		private bool is_termino_proceso = false;
 
-		protected override void OnCreate(Bundle bundle)
+		protected override async void OnCreate(Bundle bundle)
 		{
 			try
 			{
@@ -80,10 +80,11 @@ namespace CyriVex
 							gifImageView.SetBytes(_imageData);
 							gifImageView.StartAnimation();
 						}
+						_fileDescriptor.Close();
 					}
 				}
 
-				if (IsConection())
+				if (await System.Threading.Tasks.Task.Run(() => IsConection()))
 				{
 					new ProcessActualizarInfoSalvarBd(this).Execute();
 				}
@@ -544,17 +545,14 @@ namespace CyriVex
 			var archivo11 = System.IO.Path.Combine(root + "/CyriVex", "CyriVex1.db");
 			var decompressed_file = System.IO.File.Create(archivo11);
 			System.IO.Compression.GZipStream decompress_stream = null;
-			var byte_extracted = new byte[file_to_decompress.Length];
 
 			try
 			{
 
 				//Instantiate GZipStream
 				decompress_stream = new System.IO.Compression.GZipStream(file_to_decompress, System.IO.Compression.CompressionMode.Decompress, true);
-				//Read out data from our compressed file and save it to our array
-				int data_extracted = decompress_stream.Read(byte_extracted, 0, byte_extracted.Length);
-				//Write the data we extracted
-				decompressed_file.Write(byte_extracted, 0, data_extracted);
+				//Copy the decompressed data to the file
+				decompress_stream.CopyTo(decompressed_file);
 			}
 			catch (Exception Ex)
 			{
@@ -588,14 +586,16 @@ namespace CyriVex
 					//Salvar al sistema y mandar llamar Método SalvarBD
 					if (PosSW.PoderSalvarBD("CyriVex.db.gz", config.terminal, config.caja))
 					{
-						FileStream fileStream = new FileStream(System.IO.Path.Combine(root + "/CyriVex", "CyriVex.db.gz"), FileMode.Open, System.IO.FileAccess.Read);
-						int size = (int)fileStream.Length;
-						byte[] bytes = new byte[size];
-						fileStream.Read(bytes, 0, size);
-						//Salvar en el WEB
-						PosSW.SalvarBD(bytes, "CyriVex.db.gz", config.terminal, config.caja);
+						using (FileStream fileStream = new FileStream(System.IO.Path.Combine(root + "/CyriVex", "CyriVex.db.gz"), FileMode.Open, System.IO.FileAccess.Read))
+						{
+							int size = (int)fileStream.Length;
+							byte[] bytes = new byte[size];
+							fileStream.Read(bytes, 0, size);
+							//Salvar en el WEB
+							PosSW.SalvarBD(bytes, "CyriVex.db.gz", config.terminal, config.caja);
 
-						fileStream.Close();
+							fileStream.Close();
+						}
 						config.fecha_ultima_backup = System.DateTime.Now;
 						DAL.DataAccess.ActualizarConfiguracion(config);
 						System.IO.File.Delete(System.IO.Path.Combine(root + "/CyriVex", "CyriVex.db.gz"));

@@ -91,6 +91,10 @@ namespace DAL
             {
                 return false;
             }
+            finally
+            {
+                connection.Close();
+            }
         }
         #region Configuración
         /// <summary>
@@ -257,6 +261,7 @@ namespace DAL
             try
             {
 
+                connection.BeginTransaction();
                 if (!TableExists("Usuarios", connection))
                 {
                     connection.CreateTable<Usuarios>();
@@ -265,7 +270,6 @@ namespace DAL
                 {
                     connection.DeleteAll<Usuarios>();
                 }
-                connection.BeginTransaction();
                 foreach (var item in usuarios.Select(t => t.Split(new[] { '|' })).Select(items => new Usuarios()
                 {
                     IDUSUARIO = System.Convert.ToInt32(items[0]),
@@ -482,7 +486,7 @@ namespace DAL
                     connection.Insert(config1);
                 }
                 Destienda d1 = GetTienda(System.Convert.ToDecimal(terminal));
-                connection.CreateCommand("Update Configuracion set terminal=?, nombre_tienda=?", terminal, d1.DESCRIP).ExecuteNonQuery();
+                connection.CreateCommand("Update Configuracion set terminal=?, nombre_tienda=?", terminal, d1?.DESCRIP).ExecuteNonQuery();
 
 
             }

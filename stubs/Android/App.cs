@@ -64,6 +64,7 @@ namespace Android.App
 
         public virtual void Finish() => Phone.Finish(this);
         public void FinishAffinity() => Phone.FinishAffinity(this);
+        public void RunOnUiThread(Action action) => Phone.RunOnUiThread(action);
 
         internal void PerformCreate() => OnCreate(null);
         internal void PerformResume() { Resumed = WasResumed = true; OnResume(); }

@@ -171,5 +171,6 @@ namespace Android.Content.Res
     {
         internal AssetFileDescriptor(long length) { Length = length; }
         public long Length { get; }
+        public void Close() { }
     }
 }

@@ -291,6 +291,14 @@ namespace Device
             if (OnUiThread) start(); else loop.Post(start);
         }
 
+        /// <summary>Runs the action now on the UI thread, else posts it there.</summary>
+        internal void RunOnUiThread(Action action)
+        {
+            var loop = ui;
+            if (OnUiThread) action();
+            else loop.Post(() => { if (!ended && loop == ui) action(); });
+        }
+
         internal void ShowDialog(Dialog dialog)
         {
             CheckLooper("Can't create handler inside thread that has not called Looper.prepare()");

@@ -192,6 +192,11 @@ namespace CyriVex.Tests
             Phone.Run("start CyriVex.Menu.MenuMainActivity");
             Assert.StartsWith("Representante de casilla desconocido / ", Phone.Dialog);
             Assert.StartsWith("CyriVex.Configurar.LoginFbAfiliacionActivity", Correr("dialog Aceptar"));
+
+            // back, once the alert is dismissed, asks to leave instead of failing
+            Correr("start CyriVex.Menu.MenuMainActivity", "back", "back");
+            Assert.StartsWith("¿Salir de la aplicación? / ", Phone.Dialog);
+            Assert.Empty(Phone.Crashes);
         }
 
         [Fact]

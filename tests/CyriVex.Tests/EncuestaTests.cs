@@ -52,6 +52,21 @@ namespace CyriVex.Tests
                 Assert.Contains("toast: " + Denegado, pantalla);
                 Assert.Contains("snackbar: " + Denegado, pantalla);
             }
+
+            // the service fails: its error is shown and the login screen stays usable
+            Servidor.Ejecutar("ALTER TABLE usuario RENAME TO usuario_fuera");
+            try
+            {
+                string pantalla = Entrar("rgalvan", "Valle2027");
+                Assert.StartsWith("CyriVex.MainActivity", pantalla);
+                Assert.Contains("toast: ", pantalla);
+                Assert.Null(Phone.Dialog);
+                Assert.Empty(Phone.Crashes);
+            }
+            finally
+            {
+                Servidor.Ejecutar("ALTER TABLE usuario_fuera RENAME TO usuario");
+            }
         }
 
         [Fact]
@@ -155,6 +170,21 @@ namespace CyriVex.Tests
             Assert.True(voto.isrechazadolocal);
         }
 
+        [Fact]
+        public void SinUsuarioRegistradoElVotoNoSeGuardaYSeAvisa()
+        {
+            DiaD();
+            using (var db = DbLocal()) db.Execute("DELETE FROM UsuarioRegistrado");
+            foreach (var (pantalla, boton) in new[] { ("Encuesta.PresidenteActivity", "cvpan"), ("Encuesta.VotarActivity", "presidente_pan"),
+                ("Menu.VotarActivity", "btnno") })
+            {
+                Assert.StartsWith("CyriVex." + pantalla, Correr("start CyriVex." + pantalla, "click " + boton));
+                Assert.StartsWith("Error / ", Phone.Dialog);
+                Phone.Run("dialog Aceptar");
+            }
+            Assert.Empty(Votos());
+        }
+
         // ---- 13. Process screen ----
 
         [Fact]
@@ -221,7 +251,7 @@ namespace CyriVex.Tests
             Assert.Contains("webView (WebView) \"https://ubicatucasilla.ine.mx/\"", ubica);
             Assert.Contains("[hidden]", Linea(ubica, "imgsinconexion"));
             string credencial = Phone.Run("start CyriVex.UbicaCasilla.VerificaCredencialActivity");
-            Assert.Contains("Visor (WebView) \"http://listanominal.ine.mx/\"", credencial);
+            Assert.Contains("Visor (WebView) \"https://listanominal.ine.mx/\"", credencial);
             Assert.Contains("[hidden]", Linea(credencial, "imgsinconexion"));
 
             EnLinea(false);

@@ -91,6 +91,7 @@ namespace CyriVex.Dia_D
 
                         //----CertificacionApp------------------
                         List<CertificacionApp> CertificacionApp = DataAccess.GetCertificacionAppPendientesSincronizar();
+                        List<CertificacionApp> enviadas = new List<CertificacionApp>();
 
                         foreach (CertificacionApp ca in CertificacionApp)
                         {
@@ -119,9 +120,10 @@ namespace CyriVex.Dia_D
                             car.fecha = ca.fecha;
                             car.fecha_sincronizado = DateTime.Now;
                             dtCertificacionApp.AddCertificacionAppRow(car);
-                            ws.SetCertificacionApp(dtCertificacionApp);
+                            if (ws.SetCertificacionApp(dtCertificacionApp))
+                                enviadas.Add(ca);
                         }
-                        DataAccess.SetCertificacionAppPendientesSincronizar(CertificacionApp);
+                        DataAccess.SetCertificacionAppPendientesSincronizar(enviadas);
 
                         //-----Votaciones-------------------
 

@@ -422,9 +422,9 @@ namespace CyriVex.Encuesta
                 FinishAffinity();
 
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 

@@ -312,8 +312,9 @@ namespace CyriVex.Encuesta
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                this.MostrarMensaje(GetString(Resource.String.Error), ex.Message);
             }
         }
 

@@ -32,7 +32,7 @@ namespace CyriVex.Menu
 		DAL.Configuracion _conf;
 		wsDorlaVikD.RepCasilla _rc;
 
-		protected override void OnCreate(Bundle savedInstanceState)
+		protected override async void OnCreate(Bundle savedInstanceState)
 		{
             DAL.TValidacionCandidatos validacion = DAL.DataAccess.GetValidacionCandidatos();
             DAL.TValidacionCandidatosLocal validacionlocal = DAL.DataAccess.GetValidacionCandidatosLocal();
@@ -126,11 +126,11 @@ namespace CyriVex.Menu
                 FindViewById<TextView>(Resource.Id.txtpush).Text = "";
 
                 string ver = version;
-                if (IsConection())
+                if (await System.Threading.Tasks.Task.Run(() => IsConection()))
                 {
                     wsCyriVex.CyriVex W = new wsCyriVex.CyriVex();
 
-                    string versioncurrent = W.GetVersion(this.PackageName);
+                    string versioncurrent = await System.Threading.Tasks.Task.Run(() => W.GetVersion(this.PackageName));
 
                     if (versioncurrent != ver)
                     {
@@ -317,14 +317,14 @@ namespace CyriVex.Menu
 
         public override bool OnCreateOptionsMenu(IMenu menu)
         {
-            _navigationView.InflateMenu(Resource.Menu.nav_drawer);
+            _navigationView?.InflateMenu(Resource.Menu.nav_drawer);
 
             return true;
         }
 
 		public override void OnBackPressed()
 		{
-			if (_drawerLayout.IsDrawerOpen(GravityCompat.Start))
+			if (_drawerLayout?.IsDrawerOpen(GravityCompat.Start) == true)
 			{
 				_drawerLayout.CloseDrawers();
 			}else

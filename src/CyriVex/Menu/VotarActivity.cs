@@ -69,8 +69,8 @@ namespace CyriVex.Menu
                 intent.AddFlags(ActivityFlags.NewTask);
 				StartActivity(intent);
 				this.FinishAffinity();
-			}catch(Exception)
-			{ }
+			}catch(Exception ex)
+			{ this.MostrarMensaje(GetString(Resource.String.Error), ex.Message); }
 		}
 
 		private void _btnsi_Click(object sender, EventArgs e)

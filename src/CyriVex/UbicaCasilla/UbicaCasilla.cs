@@ -57,7 +57,7 @@ namespace CyriVex.UbicaCasilla
             }
         }
 
-        protected override void OnCreate(Bundle savedInstanceState)
+        protected override async void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             SetContentView(Resource.Layout.UbicaCasilla);
@@ -67,7 +67,7 @@ namespace CyriVex.UbicaCasilla
             _visor.SetWebChromeClient(new WebChromeClient());
             _visor.SetWebViewClient(new MyWebViewClientUbicaCasilla());
             
-            if (IsConection() == true)
+            if (await System.Threading.Tasks.Task.Run(() => IsConection()) == true)
             {
                 _visor.LoadUrl("https://ubicatucasilla.ine.mx/");
                 _visor.Visibility = Android.Views.ViewStates.Visible;

@@ -73,7 +73,7 @@ namespace CyriVex.UbicaCasilla
            
         }
 
-        protected override void OnCreate(Bundle savedInstanceState)
+        protected override async void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
 
@@ -87,9 +87,9 @@ namespace CyriVex.UbicaCasilla
             _visor.SetWebChromeClient(new WebChromeClient());
             _visor.SetWebViewClient(new MyWebViewClientUbicaCasilla());
 
-            if (IsConection())
+            if (await System.Threading.Tasks.Task.Run(() => IsConection()))
             {
-                _visor.LoadUrl("http://listanominal.ine.mx/");
+                _visor.LoadUrl("https://listanominal.ine.mx/");
                 _visor.Visibility = ViewStates.Visible;
                 _imgsinconexion.Visibility = ViewStates.Gone;
             }
