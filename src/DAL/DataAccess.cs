@@ -12,7 +12,6 @@ using Java.IO;
 using Java.Lang;
 using SQLite;
 using static CyriVex.wsCyriVex.DSCyriVex;
-using DAL;
 
 namespace DAL
 {
@@ -31,8 +30,7 @@ namespace DAL
         /// <returns> Devuelve verdadero si la existe de lo contrario false</returns>
         static bool TableExists(string tableName, global::SQLite.SQLiteConnection connection)
         {
-            var cursor = connection.GetTableInfo(tableName);
-            return cursor.Any();
+            return connection.GetTableInfo(tableName).Any();
         }
         #endregion
 
@@ -78,8 +76,8 @@ namespace DAL
             var connection = new global::SQLite.SQLiteConnection(System.IO.Path.Combine(path + paquete, "CyriVex.db"));
             try
             {
-                var cursor = connection.GetTableInfo(tabla);
-                var result = cursor.Find(t => t.Name == campo);
+                var columnas = connection.GetTableInfo(tabla);
+                var result = columnas.Find(t => t.Name == campo);
                 if (result == null)
                 {
                     connection.Execute("ALTER TABLE " + tabla + " ADD COLUMN " + campo + " " + tipocampo);
@@ -176,11 +174,11 @@ namespace DAL
         /// <summary>
         /// Obtiene los datos de login del voluntario
         /// </summary>
-        /// <param name="disCyriVexitivo"> Id del voluntario</param>
+        /// <param name="dispositivo"> Id del dispositivo</param>
         /// <param name="terminal"> Terminal</param>
         /// <param name="caja"> Caja</param>
         /// <returns> Datos de la solicitud del voluntario que se encuentra en la base de datos local</returns>
-        public static SolicitudUsuario GetDatosDisCyriVexitivo(string disCyriVexitivo, string terminal, string caja)
+        public static SolicitudUsuario GetDatosDispositivo(string dispositivo, string terminal, string caja)
         {
             var _ci = System.Globalization.CultureInfo.CreateSpecificCulture("en-ES");
             System.Threading.Thread.CurrentThread.CurrentCulture = _ci;
@@ -201,7 +199,7 @@ namespace DAL
                 }
 
                 var table = connection.Table<SolicitudUsuario>();
-                return table.FirstOrDefault(t => t.id_disCyriVexitivo == disCyriVexitivo && t.terminal == terminal && t.caja == caja);
+                return table.FirstOrDefault(t => t.id_disCyriVexitivo == dispositivo && t.terminal == terminal && t.caja == caja);
             }
             catch (System.Exception e)
             {
@@ -216,7 +214,7 @@ namespace DAL
         /// <summary>
         /// Guarda la solicitud de usuario en una tabla de la base de datos local
         /// </summary>
-        public static void ActualizarDatosDisCyriVexitivo(SolicitudUsuario datos)
+        public static void ActualizarDatosDispositivo(SolicitudUsuario datos)
         {
             var _ci = System.Globalization.CultureInfo.CreateSpecificCulture("en-ES");
             System.Threading.Thread.CurrentThread.CurrentCulture = _ci;
@@ -242,7 +240,7 @@ namespace DAL
         }
         #endregion
 
-        #region Metodos para el Wev Service
+        #region Metodos para el Web Service
         /// <summary>
         /// Recorre los elementos de usuario y los salva en la base de datos local
         /// </summary>
@@ -302,8 +300,8 @@ namespace DAL
         /// <summary>
         /// Recorre los elementos de gru_usuarios y los salva en la base de datos local
         /// </summary>
-        /// <param name="gruCyriVex">gru_usuarios a salvar</param>
-        public static void SalvarGruCyriVex(IEnumerable<string> gruCyriVex)
+        /// <param name="grupos">gru_usuarios a salvar</param>
+        public static void SalvarGrupos(IEnumerable<string> grupos)
         {
             var _ci = System.Globalization.CultureInfo.CreateSpecificCulture("en-ES");
             System.Threading.Thread.CurrentThread.CurrentCulture = _ci;
@@ -326,7 +324,7 @@ namespace DAL
                     connection.DeleteAll<GruCyriVex>();
                 }
                 connection.BeginTransaction();
-                foreach (var item in gruCyriVex.Select(t => t.Split(new[] { '|' })).Select(items => new GruCyriVex { IDGRUPO = System.Convert.ToInt32(items[0]), NOMBRE = items[1], NOMBREL = items[2] }))
+                foreach (var item in grupos.Select(t => t.Split(new[] { '|' })).Select(items => new GruCyriVex { IDGRUPO = System.Convert.ToInt32(items[0]), NOMBRE = items[1], NOMBREL = items[2] }))
                 {
                     connection.Insert(item);
                 }
@@ -345,8 +343,8 @@ namespace DAL
         /// <summary>
         /// Recorre los elementos de gru_usuarios_usuarios y los salva en la base de datos local
         /// </summary>
-        /// <param name="gruCyriVexusuarios">gru_usuarios a salvar</param>
-        public static void SalvarGruCyriVexUsuarios(IEnumerable<string> gruCyriVexusuarios)
+        /// <param name="gruposUsuarios">gru_usuarios a salvar</param>
+        public static void SalvarGruposUsuarios(IEnumerable<string> gruposUsuarios)
         {
             var _ci = System.Globalization.CultureInfo.CreateSpecificCulture("en-ES");
             System.Threading.Thread.CurrentThread.CurrentCulture = _ci;
@@ -369,7 +367,7 @@ namespace DAL
                     connection.DeleteAll<GruCyriVexusuarios>();
                 }
                 connection.BeginTransaction();
-                foreach (var item in gruCyriVexusuarios.Select(t => t.Split(new[] { '|' })).Select(items => new GruCyriVexusuarios { IDGRUPOUSUARIO = System.Convert.ToInt32(items[0]), IDUSUARIO = System.Convert.ToInt32(items[1]), IDGRUPO = System.Convert.ToInt32(items[2])  }))
+                foreach (var item in gruposUsuarios.Select(t => t.Split(new[] { '|' })).Select(items => new GruCyriVexusuarios { IDGRUPOUSUARIO = System.Convert.ToInt32(items[0]), IDUSUARIO = System.Convert.ToInt32(items[1]), IDGRUPO = System.Convert.ToInt32(items[2])  }))
                 {
                     connection.Insert(item);
                 }
@@ -499,7 +497,7 @@ namespace DAL
             }
         }
         
-        public static void SetTiemCyriVexincronizacion(int tiempo)
+        public static void SetTiempoSincronizacion(int tiempo)
         {
             var _ci = System.Globalization.CultureInfo.CreateSpecificCulture("en-ES");
             System.Threading.Thread.CurrentThread.CurrentCulture = _ci;
@@ -766,7 +764,7 @@ namespace DAL
         /// <summary>
         /// Guarda o actualiza los datos del dispositivo en la base de datos local
         /// </summary>
-        public static void SetDatosDisCyriVexitivo(string disCyriVexitivo, string tienda, string tiendaDireccion, string nombre, string apellidos, string usuario, string clave, string direccion, string correo, float latitud, float longitud, decimal pais, decimal estado, decimal ciudad, string codigoCyriVextal, string clavetienda)
+        public static void SetDatosDispositivo(string dispositivo, string tienda, string tiendaDireccion, string nombre, string apellidos, string usuario, string clave, string direccion, string correo, float latitud, float longitud, decimal pais, decimal estado, decimal ciudad, string codigoPostal, string clavetienda)
         {
             var _ci = System.Globalization.CultureInfo.CreateSpecificCulture("en-ES");
             System.Threading.Thread.CurrentThread.CurrentCulture = _ci;
@@ -784,7 +782,7 @@ namespace DAL
                     connection.CreateCommand("CREATE TABLE SolicitudUsuario (id_disCyriVexitivo varchar, terminal varchar, caja varchar, RFC varchar, nombre varchar, apellidos varchar, direccion varchar, usuario varchar, clave varchar, correo varchar, latitud float, longitud float, activo boolean, tienda varchar, tienda_direccion varchar, pais decimal, estado decimal, ciudad decimal, codigo_CyriVextal varchar,IDUSUARIO integer, Clave_Tienda varchar,   PRIMARY KEY (id_disCyriVexitivo, terminal, caja));").ExecuteNonQuery();
                 }
                 var config = GetConfiguracion()[0];
-                SolicitudUsuario datos = GetDatosDisCyriVexitivo(disCyriVexitivo, config.terminal, config.caja);
+                SolicitudUsuario datos = GetDatosDispositivo(dispositivo, config.terminal, config.caja);
                 if (datos != null)
                 {
                     datos.tienda = tienda;
@@ -797,8 +795,7 @@ namespace DAL
                     datos.correo = correo;
                     datos.latitud = latitud;
                     datos.longitud = longitud;
-                    datos.correo = correo;
-                    datos.codigo_CyriVextal = codigoCyriVextal;
+                    datos.codigo_CyriVextal = codigoPostal;
                     datos.pais = pais;
                     datos.estado = estado;
                     datos.ciudad = ciudad;
@@ -809,7 +806,7 @@ namespace DAL
                 {          
                     var dat = new SolicitudUsuario()
                     {
-                        id_disCyriVexitivo = disCyriVexitivo,
+                        id_disCyriVexitivo = dispositivo,
                         terminal = config.terminal,
                         caja = config.caja,
                         tienda = tienda,
@@ -822,7 +819,7 @@ namespace DAL
                         correo = correo,
                         latitud = latitud,
                         longitud = longitud,
-                        codigo_CyriVextal = codigoCyriVextal,
+                        codigo_CyriVextal = codigoPostal,
                         pais = pais,
                         estado = estado,
                         ciudad = ciudad,
@@ -845,7 +842,7 @@ namespace DAL
 
 
 
-        #region Metodos para el Wev Service CyriVex_Android_Kotlin
+        #region Metodos para el Web Service CyriVex_Android_Kotlin
         /// <summary>
         /// Salva la zona y datos asociados en la base de datos local
         /// </summary>
@@ -1398,7 +1395,7 @@ namespace DAL
                     presidente.Id = dia.Id;
                     presidente.Nombre = dia.Nombre;
                     connection.Insert(presidente);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -1449,7 +1446,7 @@ namespace DAL
                     senado.Nombre = dia.Nombre;
                     if (!dia.IsSuplenteNull()) senado.Suplente = dia.Suplente;
                     connection.Insert(senado);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -1537,7 +1534,7 @@ namespace DAL
                     gobernador.Nombre = dia.Nombre;
                     if (!dia.IsSuplenteNull()) gobernador.Suplente = dia.Suplente;
                     connection.Insert(gobernador);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -1689,7 +1686,7 @@ namespace DAL
                     alcalde.Nombre = dia.Nombre;
                     if (!dia.IsSuplenteNull()) alcalde.Suplente = dia.Suplente;
                     connection.Insert(alcalde);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -1733,7 +1730,7 @@ namespace DAL
                     candidato.Nombre = dia.Nombre;
                     if (!dia.IsSuplenteNull()) candidato.Suplente = dia.Suplente;
                     connection.Insert(candidato);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -1776,7 +1773,7 @@ namespace DAL
                     candidato.Nombre = dia.Nombre;
                     if (!dia.IsSuplenteNull()) candidato.Suplente = dia.Suplente;
                     connection.Insert(candidato);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -2034,7 +2031,7 @@ namespace DAL
             }
         }
 
-        public static bool SetPartidos(DSCyriVex.DiaDPartidosDataTable _candidatos)
+        public static bool SetPartidos(DSCyriVex.DiaDPartidosDataTable _partidos)
         {
             var _ci = System.Globalization.CultureInfo.CreateSpecificCulture("en-ES");
             System.Threading.Thread.CurrentThread.CurrentCulture = _ci;
@@ -2061,14 +2058,14 @@ namespace DAL
                 {
                     file.Mkdirs();
                 }
-                foreach (CyriVex.wsCyriVex.DSCyriVex.DiaDPartidosRow dia in _candidatos)
+                foreach (CyriVex.wsCyriVex.DSCyriVex.DiaDPartidosRow dia in _partidos)
                 {
                     Partidos partido = new Partidos();
                     partido.IdPartido = dia.IdPartido;
                     partido.Nombre = dia.Nombre;
                     partido.Imagen = dia.Imagen;
                     connection.Insert(partido);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -2115,7 +2112,7 @@ namespace DAL
                     combinacion.IdPartido = dia.IdPartido;
                     combinacion.orden = dia.orden;
                     connection.Insert(combinacion);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -2161,7 +2158,7 @@ namespace DAL
                     presidente.IdCombinacion = dia.IdCombinacion;
                     presidente.IdCandidato = dia.IdCandidato;
                     connection.Insert(presidente);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -2207,7 +2204,7 @@ namespace DAL
                     senado.IdCombinacion = dia.IdCombinacion;
                     senado.IdCandidato = dia.IdCandidato;
                     connection.Insert(senado);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -2285,7 +2282,7 @@ namespace DAL
                     gobernador.IdCombinacion = dia.IdCombinacion;
                     gobernador.IdCandidato = dia.IdCandidato;
                     connection.Insert(gobernador);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -2427,7 +2424,7 @@ namespace DAL
                     alcalde.IdCombinacion = dia.IdCombinacion;
                     alcalde.IdCandidato = dia.IdCandidato;
                     connection.Insert(alcalde);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -2468,7 +2465,7 @@ namespace DAL
                     diputado.IdCombinacion = dia.IdCombinacion;
                     diputado.IdCandidato = dia.IdCandidato;
                     connection.Insert(diputado);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -2508,7 +2505,7 @@ namespace DAL
                     diputado.IdCombinacion = dia.IdCombinacion;
                     diputado.IdCandidato = dia.IdCandidato;
                     connection.Insert(diputado);
-                };
+                }
                 return true;
             }
             catch (System.Exception e)
@@ -2732,7 +2729,7 @@ namespace DAL
                 {
                     connection.CreateTable<TValidacionCandidatos>();
                 }
-                return connection.Table<TValidacionCandidatos>().FirstOrDefault() as TValidacionCandidatos;
+                return connection.Table<TValidacionCandidatos>().FirstOrDefault();
             }
             catch (System.Exception e)
             {
@@ -2765,7 +2762,7 @@ namespace DAL
                     connection.DropTable<TValidacionCandidatosLocal>();
                     connection.CreateTable<TValidacionCandidatosLocal>();
                 }
-                RepCasilla rwCasilla = DAccesoDatos.CargarRepCasilla();
+                DAccesoDatos.CargarRepCasilla();
                 TValidacionCandidatosLocal val = new TValidacionCandidatosLocal();
                 val.Total_Presidente = connection.Table<CombinacionPresidente>().Count();
                 val.Total_Senador = connection.Table<CombinacionSenado>().Count();
@@ -2837,7 +2834,7 @@ namespace DAL
                 {
                     connection.CreateTable<ConfRequerimiento>();
                 }
-                return connection.Table<ConfRequerimiento>().FirstOrDefault() as ConfRequerimiento;
+                return connection.Table<ConfRequerimiento>().FirstOrDefault();
             }
             catch (System.Exception e)
             {
@@ -2866,7 +2863,7 @@ namespace DAL
                 {
                     connection.CreateTable<CertificacionApp>();
                 }
-                return connection.Table<CertificacionApp>().FirstOrDefault() as CertificacionApp;
+                return connection.Table<CertificacionApp>().FirstOrDefault();
             }
             catch (System.Exception e)
             {
