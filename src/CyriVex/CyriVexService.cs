@@ -30,13 +30,12 @@ namespace CyriVex
             base.OnDestroy();
         }
 
-        private bool IsConection()
+        private bool IsConnected()
         {
             try
             {
-                bool isconection = false;
-                ConnectivityManager _ConnectionManager = (ConnectivityManager)this.GetSystemService(Android.Content.Context.ConnectivityService);
-                if (_ConnectionManager.ActiveNetworkInfo.IsConnected)
+                ConnectivityManager connectivityManager = (ConnectivityManager)this.GetSystemService(Android.Content.Context.ConnectivityService);
+                if (connectivityManager.ActiveNetworkInfo.IsConnected)
                 {
                     try
                     {
@@ -58,7 +57,7 @@ namespace CyriVex
                 }
                 else
                 {
-                    return isconection;
+                    return false;
                 }
             }
             catch (Exception)

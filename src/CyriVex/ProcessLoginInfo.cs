@@ -33,7 +33,7 @@ namespace CyriVex
         {
             try
             {
-                if (IsConection())
+                if (IsConnected())
                 {
                     CyriVex.wsCyriVex.CyriVex cyriVex = new wsCyriVex.CyriVex();
                     _logininfo = cyriVex.ExisteUsuario(_user, _password);
@@ -87,13 +87,12 @@ namespace CyriVex
             }
         }
 
-        private bool IsConection()
+        private bool IsConnected()
         {
             try
             {
-                bool isconection = false;
-                Android.Net.ConnectivityManager _ConnectionManager = (Android.Net.ConnectivityManager)_ownerActivity.GetSystemService(Android.Content.Context.ConnectivityService);
-                if (_ConnectionManager.ActiveNetworkInfo.IsConnected)
+                Android.Net.ConnectivityManager connectivityManager = (Android.Net.ConnectivityManager)_ownerActivity.GetSystemService(Android.Content.Context.ConnectivityService);
+                if (connectivityManager.ActiveNetworkInfo.IsConnected)
                 {
                     try
                     {
@@ -115,7 +114,7 @@ namespace CyriVex
                 }
                 else
                 {
-                    return isconection;
+                    return false;
                 }
             }
             catch (Exception)

@@ -84,7 +84,7 @@ namespace CyriVex
 					}
 				}
 
-				if (await System.Threading.Tasks.Task.Run(() => IsConection()))
+				if (await System.Threading.Tasks.Task.Run(() => IsConnected()))
 				{
 					new ProcessActualizarInfoSalvarBd(this).Execute();
 				}
@@ -165,11 +165,10 @@ namespace CyriVex
 			}
 		}
 
-		private bool IsConection()
+		private bool IsConnected()
 		{
 			try
 			{
-				bool Resultado22 = false;
 				ConnectivityManager connectivityManager = (ConnectivityManager)GetSystemService(Context.ConnectivityService);
 
 				NetworkInfo networkInfo = connectivityManager.ActiveNetworkInfo;
@@ -177,19 +176,19 @@ namespace CyriVex
 				{
 					try
 					{
-						string Hostname = "http://www.service-host.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL";
-						var request = System.Net.WebRequest.Create(Hostname) as System.Net.HttpWebRequest;
+						string url = "http://www.service-host.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL";
+						var request = System.Net.WebRequest.Create(url) as System.Net.HttpWebRequest;
 						request.Timeout = 3000;
-						var timeRespose = request.GetResponse() as System.Net.HttpWebResponse;
-						if (timeRespose.StatusCode == System.Net.HttpStatusCode.OK)
+						var response = request.GetResponse() as System.Net.HttpWebResponse;
+						if (response.StatusCode == System.Net.HttpStatusCode.OK)
 						{
-							timeRespose.Close();
+							response.Close();
 							request.Abort();
 							return true;
 						}
 						else
 						{
-							timeRespose.Close();
+							response.Close();
 							request.Abort();
 							return false;
 						}
@@ -201,7 +200,7 @@ namespace CyriVex
 				}
 				else
 				{
-					return Resultado22;
+					return false;
 				}
 			}
 			catch (Exception ex)
@@ -258,7 +257,7 @@ namespace CyriVex
 			try
 			{
 				CyriVex.wsCyriVex.CyriVex ws = new CyriVex.wsCyriVex.CyriVex();
-				if (IsConection())
+				if (IsConnected())
 				{
 					string root = Android.OS.Environment.ExternalStorageDirectory.Path;
 
@@ -281,7 +280,7 @@ namespace CyriVex
 					DAL.DataAccess.ModificarTabla("Votacion", "isrechazadolocal", "boolean");
 					DAL.DataAccess.ModificarTabla("Votacion", "isrechazadoalcalde", "boolean");
 
-					if (IsConection())
+					if (IsConnected())
 					{
 						CyriVex.wsPos.PosServices PosSW = new CyriVex.wsPos.PosServices();
 
@@ -403,7 +402,7 @@ namespace CyriVex
 			}
 		}
 
-		private bool IsConection()
+		private bool IsConnected()
 		{
 			try
 			{
@@ -414,19 +413,19 @@ namespace CyriVex
 				{
 					try
 					{
-						string Hostname = "http://www.service-host.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL";
-						var request = System.Net.WebRequest.Create(Hostname) as System.Net.HttpWebRequest;
+						string url = "http://www.service-host.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL";
+						var request = System.Net.WebRequest.Create(url) as System.Net.HttpWebRequest;
 						request.Timeout = 3000;
-						var timeRespose = request.GetResponse() as System.Net.HttpWebResponse;
-						if (timeRespose.StatusCode == System.Net.HttpStatusCode.OK)
+						var response = request.GetResponse() as System.Net.HttpWebResponse;
+						if (response.StatusCode == System.Net.HttpStatusCode.OK)
 						{
-							timeRespose.Close();
+							response.Close();
 							request.Abort();
 							return true;
 						}
 						else
 						{
-							timeRespose.Close();
+							response.Close();
 							request.Abort();
 							return false;
 						}

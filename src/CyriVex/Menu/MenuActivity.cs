@@ -58,11 +58,10 @@ namespace CyriVex.Menu
 			Toast.MakeText(this, sms, ToastLength.Short).Show();
 		}
 
-        private bool IsConection()
+        private bool IsConnected()
         {
             try
             {
-                bool isConected = false;
                 var cm = (ConnectivityManager)this.GetSystemService(ConnectivityService);
 
                 if (cm.ActiveNetworkInfo.IsConnected)
@@ -70,20 +69,20 @@ namespace CyriVex.Menu
                     try
                     {
                       var url = "http://ws.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL";
-                      HttpWebRequest Myrequest = (HttpWebRequest)WebRequest.Create(url);
-                      Myrequest.Timeout = (3000);
-                      HttpWebResponse response = (HttpWebResponse)Myrequest.GetResponse();
+                      HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                      request.Timeout = 3000;
+                      HttpWebResponse response = (HttpWebResponse)request.GetResponse();
 
                       if (response.StatusCode == HttpStatusCode.OK)
                       {
                           response.Close();
-                          Myrequest.Abort();
+                          request.Abort();
                           return true;
                       }
                       else
                       {
                           response.Close();
-                          Myrequest.Abort();
+                          request.Abort();
                           return false;
                       }
                        
@@ -95,7 +94,7 @@ namespace CyriVex.Menu
                 }
                 else
                 {
-                    return isConected;
+                    return false;
                 }
             }
             catch (Exception)

@@ -126,7 +126,7 @@ namespace CyriVex.Menu
                 FindViewById<TextView>(Resource.Id.txtpush).Text = "";
 
                 string ver = version;
-                if (await System.Threading.Tasks.Task.Run(() => IsConection()))
+                if (await System.Threading.Tasks.Task.Run(() => IsConnected()))
                 {
                     wsCyriVex.CyriVex W = new wsCyriVex.CyriVex();
 
@@ -161,11 +161,10 @@ namespace CyriVex.Menu
             }
 		}
 
-        private bool IsConection()
+        private bool IsConnected()
         {
             try
             {
-                bool isConected = false;
                 var cm = (ConnectivityManager)this.GetSystemService(ConnectivityService);
 
                 if (cm.ActiveNetworkInfo.IsConnected)
@@ -173,20 +172,20 @@ namespace CyriVex.Menu
                     try
                     {
                         var url = "http://ws.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL";
-                        HttpWebRequest Myrequest = (HttpWebRequest)WebRequest.Create(url);
-                        Myrequest.Timeout = (3000);
-                        HttpWebResponse response = (HttpWebResponse)Myrequest.GetResponse();
+                        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                        request.Timeout = 3000;
+                        HttpWebResponse response = (HttpWebResponse)request.GetResponse();
 
                         if (response.StatusCode == HttpStatusCode.OK)
                         {
                             response.Close();
-                            Myrequest.Abort();
+                            request.Abort();
                             return true;
                         }
                         else
                         {
                             response.Close();
-                            Myrequest.Abort();
+                            request.Abort();
                             return false;
                         }
                     }
@@ -197,7 +196,7 @@ namespace CyriVex.Menu
                 }
                 else
                 {
-                    return isConected;
+                    return false;
                 }
             }
             catch (Exception)

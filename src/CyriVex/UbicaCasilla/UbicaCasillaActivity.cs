@@ -15,7 +15,7 @@ namespace CyriVex.UbicaCasilla
     {
         WebView _visor;
         ImageView _imgsinconexion;
-        Boolean IsConection()
+        Boolean IsConnected()
         {
             try
             {
@@ -29,19 +29,19 @@ namespace CyriVex.UbicaCasilla
                 {
                     try
                     {
-                        HttpWebRequest reg = (HttpWebRequest)WebRequest.Create("http://www.obsalin.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL");
-                        reg.Timeout = 3000;
-                        HttpWebResponse response = (HttpWebResponse)reg.GetResponse();
+                        HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://www.obsalin.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL");
+                        request.Timeout = 3000;
+                        HttpWebResponse response = (HttpWebResponse)request.GetResponse();
                         if (response.StatusCode == HttpStatusCode.OK)
                         {
                             response.Close();
-                            reg.Abort();
+                            request.Abort();
                             return true;
                         }
                         else
                         {
                             response.Close();
-                            reg.Abort();
+                            request.Abort();
                             return false;
                         }
                     }
@@ -67,7 +67,7 @@ namespace CyriVex.UbicaCasilla
             _visor.SetWebChromeClient(new WebChromeClient());
             _visor.SetWebViewClient(new MyWebViewClientUbicaCasilla());
             
-            if (await System.Threading.Tasks.Task.Run(() => IsConection()) == true)
+            if (await System.Threading.Tasks.Task.Run(() => IsConnected()) == true)
             {
                 _visor.LoadUrl("https://ubicatucasilla.ine.mx/");
                 _visor.Visibility = Android.Views.ViewStates.Visible;

@@ -35,7 +35,7 @@ namespace CyriVex.UbicaCasilla
             }
         }
 
-        private bool IsConection()
+        private bool IsConnected()
         {
             try
             {
@@ -44,19 +44,19 @@ namespace CyriVex.UbicaCasilla
                 {
                     try
                     {
-                        var requestid = (HttpWebRequest)WebRequest.Create(
+                        var request = (HttpWebRequest)WebRequest.Create(
                             "http://www.service-host.example/wsPoliticas/wsCyriVex/CyriVex.asmx?WSDL");
-                        requestid.Timeout = 3000;
-                        var responce = (HttpWebResponse)requestid.GetResponse();
+                        request.Timeout = 3000;
+                        var response = (HttpWebResponse)request.GetResponse();
 
-                        if (responce.StatusCode == HttpStatusCode.OK)
+                        if (response.StatusCode == HttpStatusCode.OK)
                         {
-                            responce.Close();
-                            requestid.Abort();
+                            response.Close();
+                            request.Abort();
                             return true;
                         }
-                        responce.Close();
-                        requestid.Abort();
+                        response.Close();
+                        request.Abort();
                         return false;
                     }
                     catch (System.Exception)
@@ -87,7 +87,7 @@ namespace CyriVex.UbicaCasilla
             _visor.SetWebChromeClient(new WebChromeClient());
             _visor.SetWebViewClient(new MyWebViewClientUbicaCasilla());
 
-            if (await System.Threading.Tasks.Task.Run(() => IsConection()))
+            if (await System.Threading.Tasks.Task.Run(() => IsConnected()))
             {
                 _visor.LoadUrl("https://listanominal.ine.mx/");
                 _visor.Visibility = ViewStates.Visible;
