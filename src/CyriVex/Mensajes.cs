@@ -18,8 +18,8 @@ namespace CyriVex
                 alert.Dispose();
             });
 
-            AlertDialog alert1 = alert.Create();
-            alert1.Show();
+            AlertDialog dialog = alert.Create();
+            dialog.Show();
         }
     }
 }

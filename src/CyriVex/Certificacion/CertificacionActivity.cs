@@ -132,8 +132,8 @@ namespace CyriVex.Certificacion
                     Finish();
                 });
 
-                AlertDialog alert11 = alert.Create();
-                alert11.Show();
+                AlertDialog dialog = alert.Create();
+                dialog.Show();
             }
         }
 

@@ -63,8 +63,8 @@ namespace CyriVex.Encuesta
                 this._btnno = FindViewById<Button>(Resource.Id.btn_alc_no);
                 _btnno.Click += _btnno_Click;
 
-                _cvPan = this.FindViewById<Android.Support.V7.Widget.CardView>(Resource.Id.cv_alc_pan); ;
-                _cvPri = this.FindViewById<Android.Support.V7.Widget.CardView>(Resource.Id.cv_alc_pri); ;
+                _cvPan = this.FindViewById<Android.Support.V7.Widget.CardView>(Resource.Id.cv_alc_pan);
+                _cvPri = this.FindViewById<Android.Support.V7.Widget.CardView>(Resource.Id.cv_alc_pri);
                 _cvPrd = this.FindViewById<Android.Support.V7.Widget.CardView>(Resource.Id.cv_alc_prd);
                 _cvVerde = this.FindViewById<Android.Support.V7.Widget.CardView>(Resource.Id.cv_alc_verde);
                 _cvPt = this.FindViewById<Android.Support.V7.Widget.CardView>(Resource.Id.cv_alc_pt);
@@ -414,8 +414,7 @@ namespace CyriVex.Encuesta
         protected override void OnResume()
         {
             base.OnResume();
-            var modoprod = DAccesoDatos.ValidarModoProduccion();
-            if (modoprod)
+            if (DAccesoDatos.ValidarModoProduccion())
             {
                 Finish();
                 Android.Content.Intent intent = new Android.Content.Intent(this, typeof(MenuMainActivity));

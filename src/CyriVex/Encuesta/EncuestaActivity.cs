@@ -23,8 +23,7 @@ namespace CyriVex.Encuesta
         protected override void OnResume()
         {
             base.OnResume();
-            var modoprod = DAccesoDatos.ValidarModoProduccion();
-            if (modoprod)
+            if (DAccesoDatos.ValidarModoProduccion())
             {
                 Finish();
                 var intenta = new Android.Content.Intent(this, typeof(MenuMainActivity));

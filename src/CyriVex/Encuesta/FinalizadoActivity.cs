@@ -19,8 +19,7 @@ namespace CyriVex.Encuesta
         protected override void OnResume()
         {
             base.OnResume();
-            var modoprod = DAccesoDatos.ValidarModoProduccion();
-            if (modoprod)
+            if (DAccesoDatos.ValidarModoProduccion())
             {
                 Finish();
                 Intent intent = new Intent(this, typeof(MenuMainActivity));

@@ -150,9 +150,9 @@ namespace CyriVex.Encuesta
                 _cvPi3 = FindViewById<CardView>(Resource.Id.cvpi3);
                 _cvPi4 = FindViewById<CardView>(Resource.Id.cvpi4);
                 _cvnoregistrado = FindViewById<CardView>(Resource.Id.cvEGNoRegistrado);
-                _cvnoregistrado.Click += _cvnoregistrado_Click; ;
+                _cvnoregistrado.Click += _cvnoregistrado_Click;
                 _cvnulo = FindViewById<CardView>(Resource.Id.cvEGNulo);
-                _cvnulo.Click += _cvnulo_Click; ;
+                _cvnulo.Click += _cvnulo_Click;
                 _pan = FindViewById<TextView>(Resource.Id.tvEGpan);
                 _pri = FindViewById<TextView>(Resource.Id.tvEGpri);
                 _prd = FindViewById<TextView>(Resource.Id.tvEGprd);
@@ -367,15 +367,15 @@ namespace CyriVex.Encuesta
 
                 CardView cvpi1 = FindViewById<CardView>(Resource.Id.cvPi1);
                 CardView cvpi2 = FindViewById<CardView>(Resource.Id.cvPi2);
-                CardView cvP13 = FindViewById<CardView>(Resource.Id.cvpi3);
-                CardView cvP14 = FindViewById<CardView>(Resource.Id.cvpi4);
+                CardView cvpi3 = FindViewById<CardView>(Resource.Id.cvpi3);
+                CardView cvpi4 = FindViewById<CardView>(Resource.Id.cvpi4);
                 CardView cvmch = FindViewById<CardView>(Resource.Id.cvMCH);
                 CardView cvcu = FindViewById<CardView>(Resource.Id.cvcu);
 
                 cvpi1.Visibility = pi1 ? Android.Views.ViewStates.Visible : ViewStates.Gone;
                 cvpi2.Visibility = pi2 ? Android.Views.ViewStates.Visible : ViewStates.Gone;
-                cvP13.Visibility = pi3 ? Android.Views.ViewStates.Visible : ViewStates.Gone;
-                cvP14.Visibility = pi4 ? Android.Views.ViewStates.Visible : ViewStates.Gone;
+                cvpi3.Visibility = pi3 ? Android.Views.ViewStates.Visible : ViewStates.Gone;
+                cvpi4.Visibility = pi4 ? Android.Views.ViewStates.Visible : ViewStates.Gone;
                 cvmch.Visibility = mch ? Android.Views.ViewStates.Visible : ViewStates.Gone;
                 cvcu.Visibility = cu ? Android.Views.ViewStates.Visible : ViewStates.Gone;
 
@@ -524,12 +524,12 @@ namespace CyriVex.Encuesta
                 }
                 else if (usr.isalcalde)
                 {
-                    Intent actividadDiputados = new Intent(this, typeof(AlcaldeActivity));
-                    actividadDiputados.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
-                    actividadDiputados.AddFlags(ActivityFlags.ClearTop);
-                    actividadDiputados.AddFlags(ActivityFlags.ClearTask);
-                    actividadDiputados.AddFlags(ActivityFlags.NewTask);
-                    StartActivity(actividadDiputados);
+                    Intent actividadAlcalde = new Intent(this, typeof(AlcaldeActivity));
+                    actividadAlcalde.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
+                    actividadAlcalde.AddFlags(ActivityFlags.ClearTop);
+                    actividadAlcalde.AddFlags(ActivityFlags.ClearTask);
+                    actividadAlcalde.AddFlags(ActivityFlags.NewTask);
+                    StartActivity(actividadAlcalde);
                     FinishAffinity();
                 }
                 else

@@ -339,12 +339,12 @@ namespace CyriVex.Encuesta
                 var usuario = DataAccess.GetUsuarioRegistrado();
                 if (usuario.issenado)
                 {
-                    var Activity = new Intent(this, typeof(SenadorActivity));
-                    Activity.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
-                    Activity.AddFlags(ActivityFlags.ClearTop);
-                    Activity.AddFlags(ActivityFlags.ClearWhenTaskReset);
-                    Activity.AddFlags(ActivityFlags.NewTask);
-                    StartActivity(Activity);
+                    var siguiente = new Intent(this, typeof(SenadorActivity));
+                    siguiente.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
+                    siguiente.AddFlags(ActivityFlags.ClearTop);
+                    siguiente.AddFlags(ActivityFlags.ClearWhenTaskReset);
+                    siguiente.AddFlags(ActivityFlags.NewTask);
+                    StartActivity(siguiente);
                     FinishAffinity();
                     return;
                 }
@@ -352,14 +352,14 @@ namespace CyriVex.Encuesta
                 if (usuario.isfederales)
                 {
 
-                    var Activity2 = new Intent(this, typeof(DiputadosFActivity));
-                    Activity2.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
+                    var siguiente = new Intent(this, typeof(DiputadosFActivity));
+                    siguiente.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
 
 
-                    Activity2.AddFlags(ActivityFlags.ClearTop);
-                    Activity2.AddFlags(ActivityFlags.ClearWhenTaskReset);
-                    Activity2.AddFlags(ActivityFlags.NewTask);
-                    StartActivity(Activity2);
+                    siguiente.AddFlags(ActivityFlags.ClearTop);
+                    siguiente.AddFlags(ActivityFlags.ClearWhenTaskReset);
+                    siguiente.AddFlags(ActivityFlags.NewTask);
+                    StartActivity(siguiente);
                     FinishAffinity();
                     return;
                 }
@@ -367,13 +367,13 @@ namespace CyriVex.Encuesta
                 if (usuario.isgobernador)
                 {
 
-                    var Activity = new Intent(this, typeof(GobernadorActivity));
-                    Activity.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
+                    var siguiente = new Intent(this, typeof(GobernadorActivity));
+                    siguiente.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
 
-                    Activity.AddFlags(ActivityFlags.ClearTop);
-                    Activity.AddFlags(ActivityFlags.ClearWhenTaskReset);
-                    Activity.AddFlags(ActivityFlags.NewTask);
-                    StartActivity(Activity);
+                    siguiente.AddFlags(ActivityFlags.ClearTop);
+                    siguiente.AddFlags(ActivityFlags.ClearWhenTaskReset);
+                    siguiente.AddFlags(ActivityFlags.NewTask);
+                    StartActivity(siguiente);
                     FinishAffinity();
                     return;
                 }
@@ -381,13 +381,13 @@ namespace CyriVex.Encuesta
                 if (usuario.islocales)
                 {
 
-                    var Activity = new Intent(this, typeof(DiputadosLActivity));
-                    Activity.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
+                    var siguiente = new Intent(this, typeof(DiputadosLActivity));
+                    siguiente.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
 
-                    Activity.AddFlags(ActivityFlags.ClearTop);
-                    Activity.AddFlags(ActivityFlags.ClearWhenTaskReset);
-                    Activity.AddFlags(ActivityFlags.NewTask);
-                    StartActivity(Activity);
+                    siguiente.AddFlags(ActivityFlags.ClearTop);
+                    siguiente.AddFlags(ActivityFlags.ClearWhenTaskReset);
+                    siguiente.AddFlags(ActivityFlags.NewTask);
+                    StartActivity(siguiente);
                     FinishAffinity();
                     return;
                 }
@@ -395,13 +395,13 @@ namespace CyriVex.Encuesta
                 if (usuario.isalcalde)
                 {
 
-                    var Activity = new Intent(this, typeof(AlcaldeActivity));
-                    Activity.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
+                    var siguiente = new Intent(this, typeof(AlcaldeActivity));
+                    siguiente.PutExtra("votacion", JsonConvert.SerializeObject(_votacion));
 
-                    Activity.AddFlags(ActivityFlags.ClearTop);
-                    Activity.AddFlags(ActivityFlags.ClearWhenTaskReset);
-                    Activity.AddFlags(ActivityFlags.NewTask);
-                    StartActivity(Activity);
+                    siguiente.AddFlags(ActivityFlags.ClearTop);
+                    siguiente.AddFlags(ActivityFlags.ClearWhenTaskReset);
+                    siguiente.AddFlags(ActivityFlags.NewTask);
+                    StartActivity(siguiente);
                     FinishAffinity();
 
                     return;

@@ -195,8 +195,8 @@ namespace CyriVex.Encuesta
                 _pi1.Text = "POR DEFINIR";
                 _pi2.Text = "POR DEFINIR";
 
-                bool ishide_pi1 = false;
-                bool ishide_pi2 = false;
+                bool mostrarPi1 = false;
+                bool mostrarPi2 = false;
 
                 foreach (var item in lstcandidatos)
                 {
@@ -308,7 +308,7 @@ namespace CyriVex.Encuesta
                         _cvPi1.Click += _cvPi1_Click;
                         _pi1.Click += _cvPi1_Click;
                         _txt_partido_pi1.Click += _cvPi1_Click;
-                        ishide_pi1 = true;
+                        mostrarPi1 = true;
                     }
 
                     if (DataAccess.GetCombinacionSenador(item.Id, 14) != null)
@@ -318,7 +318,7 @@ namespace CyriVex.Encuesta
                         _cvPi2.Click += _cvPi2_Click;
                         _pi2.Click += _cvPi2_Click;
                         _txt_partido_pi2.Click += _cvPi2_Click;
-                        ishide_pi2 = true;
+                        mostrarPi2 = true;
                     }
 
 
@@ -326,8 +326,8 @@ namespace CyriVex.Encuesta
 
                 }
 
-                FindViewById<CardView>(Resource.Id.cv_pi1).Visibility = ishide_pi1 ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
-                FindViewById<CardView>(Resource.Id.cv_pi2).Visibility = ishide_pi2 ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
+                FindViewById<CardView>(Resource.Id.cv_pi1).Visibility = mostrarPi1 ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
+                FindViewById<CardView>(Resource.Id.cv_pi2).Visibility = mostrarPi2 ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
 
 
             }
@@ -338,14 +338,14 @@ namespace CyriVex.Encuesta
 
 
 
-                Android.Support.V7.App.AlertDialog.Builder dialog = new Android.Support.V7.App.AlertDialog.Builder(this, Resource.Style.AlertDialogCustom);
-                dialog.SetTitle("Error");
-                dialog.SetMessage(ex.Message);
-                dialog.SetPositiveButton("Aceptar", delegate
+                Android.Support.V7.App.AlertDialog.Builder builder = new Android.Support.V7.App.AlertDialog.Builder(this, Resource.Style.AlertDialogCustom);
+                builder.SetTitle("Error");
+                builder.SetMessage(ex.Message);
+                builder.SetPositiveButton("Aceptar", delegate
                 {
-                    dialog.Dispose();
+                    builder.Dispose();
                 });
-                Android.Support.V7.App.AlertDialog alert = dialog.Create();
+                Android.Support.V7.App.AlertDialog alert = builder.Create();
 
 
                 alert.Show();
@@ -524,14 +524,14 @@ namespace CyriVex.Encuesta
 
 
 
-                Android.Support.V7.App.AlertDialog.Builder dialog = new Android.Support.V7.App.AlertDialog.Builder(this, Resource.Style.AlertDialogCustom);
-                dialog.SetTitle("Error");
-                dialog.SetMessage(ex.Message);
-                dialog.SetPositiveButton("Aceptar", delegate
+                Android.Support.V7.App.AlertDialog.Builder builder = new Android.Support.V7.App.AlertDialog.Builder(this, Resource.Style.AlertDialogCustom);
+                builder.SetTitle("Error");
+                builder.SetMessage(ex.Message);
+                builder.SetPositiveButton("Aceptar", delegate
                 {
-                    dialog.Dispose();
+                    builder.Dispose();
                 });
-                Android.Support.V7.App.AlertDialog alert = dialog.Create();
+                Android.Support.V7.App.AlertDialog alert = builder.Create();
 
 
                 alert.Show();

@@ -173,8 +173,8 @@ namespace CyriVex.Encuesta
                 mensaje.SetTitle("Error");
                 mensaje.SetMessage(ex.Message);
                 mensaje.SetPositiveButton("Aceptar", (c, ev) => { mensaje.Dispose(); });
-                AlertDialog alert11 = mensaje.Create();
-                alert11.Show();
+                AlertDialog dialog = mensaje.Create();
+                dialog.Show();
             }
         }
 

@@ -53,9 +53,9 @@ namespace CyriVex.Menu
             { }
         }
 
-		public void ShowMessage(string sms)
+		public void ShowMessage(string mensaje)
 		{
-			Toast.MakeText(this, sms, ToastLength.Short).Show();
+			Toast.MakeText(this, mensaje, ToastLength.Short).Show();
 		}
 
         private bool IsConnected()

@@ -57,8 +57,8 @@ namespace CyriVex.Menu
                     Finish();
                 });
 
-                AlertDialog alert11 = alert.Create();
-                alert11.Show();
+                AlertDialog dialog = alert.Create();
+                dialog.Show();
             }
             else
             {
@@ -92,8 +92,8 @@ namespace CyriVex.Menu
                         Finish();
                     });
 
-                    AlertDialog alert1 = alert.Create();
-                    alert1.Show();
+                    AlertDialog dialog = alert.Create();
+                    dialog.Show();
                     return;
                 }
                 
@@ -118,21 +118,19 @@ namespace CyriVex.Menu
                 btnimagen.Text = _rc.IdSeccion + "\r\n" + _rc.Casilla;
 
                 //Muestra versión de la app
-                var context = this;
-                PackageManager manager = context.PackageManager;
-                PackageInfo info = manager.GetPackageInfo(context.PackageName, 0);
+                PackageManager manager = PackageManager;
+                PackageInfo info = manager.GetPackageInfo(PackageName, 0);
                 String version = info.VersionName;
                 FindViewById<TextView>(Resource.Id.txtversion).Text = "v" + version;
                 FindViewById<TextView>(Resource.Id.txtpush).Text = "";
 
-                string ver = version;
                 if (await System.Threading.Tasks.Task.Run(() => IsConnected()))
                 {
-                    wsCyriVex.CyriVex W = new wsCyriVex.CyriVex();
+                    wsCyriVex.CyriVex servicio = new wsCyriVex.CyriVex();
 
-                    string versioncurrent = await System.Threading.Tasks.Task.Run(() => W.GetVersion(this.PackageName));
+                    string versioncurrent = await System.Threading.Tasks.Task.Run(() => servicio.GetVersion(this.PackageName));
 
-                    if (versioncurrent != ver)
+                    if (versioncurrent != version)
                     {
                         var alert = new AlertDialog.Builder(this, Resource.Style.AlertDialogTheme);
                         alert.SetTitle("Nueva versión disponible");
@@ -154,8 +152,8 @@ namespace CyriVex.Menu
                             Android.OS.Process.KillProcess(Android.OS.Process.MyPid());
                         });
 
-                        AlertDialog alert11 = alert.Create();
-                        alert11.Show();
+                        AlertDialog dialog = alert.Create();
+                        dialog.Show();
                     }
                 }
             }
@@ -340,8 +338,8 @@ namespace CyriVex.Menu
                     alert.Dispose();
 				});
 
-				AlertDialog alert11 = alert.Create();
-				alert11.Show();				
+				AlertDialog dialog = alert.Create();
+				dialog.Show();				
 			}
 		}
 
