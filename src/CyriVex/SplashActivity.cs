@@ -74,7 +74,7 @@ namespace CyriVex
 
 						using (Stream _streamReader = Assets.Open(Imagen))
 						{
-							long _arraySize = (long)_fileDescriptor.Length;
+							long _arraySize = _fileDescriptor.Length;
 							byte[] _imageData = new byte[_arraySize];
 							_streamReader.Read(_imageData, 0, (int)_arraySize);
 							gifImageView.SetBytes(_imageData);
@@ -113,7 +113,7 @@ namespace CyriVex
 			return (int)Math.Round(size * densityInfo.Density);
 		}
 
-		public void ShowMessage2(string msg, string publicidad)
+		public void AbrirSiguientePantalla(string msg, string publicidad)
 		{
 			try
 			{
@@ -144,7 +144,7 @@ namespace CyriVex
 			}
 		}
 
-		public void ShowMessage(int msg, string publicidad)
+		public void ActualizarInfo(int msg, string publicidad)
 		{
 			try
 			{
@@ -288,8 +288,8 @@ namespace CyriVex
 						DAL.Configuracion config = DAL.DataAccess.GetConfiguracion()[0];
 
 						//1.- Salvar zona
-						string result1 = PosSW.GetZona(config.terminal);
-						DAL.DataAccess.SalvarZona(result1);
+						string zona = PosSW.GetZona(config.terminal);
+						DAL.DataAccess.SalvarZona(zona);
 
 						//2.- Salvar Info Casilla
 						Resultados.DAccesoDatos.ActualizarInfoCasilla(config.terminal, this._ownerActivity);
@@ -299,7 +299,7 @@ namespace CyriVex
 						Resultados.CasillaInfo CasillaInf = Resultados.DAccesoDatos.CargarInfoCasilla();
 
 						//4.- Registrar Usuario
-						RegistrarUsuarioRegistrado(Convert.ToInt64(casilla.Id));
+						RegistrarUsuarioRegistrado(casilla.Id);
 						DAL.UsuarioRegistrado usrReg = DAL.DataAccess.GetUsuarioRegistrado();
 
 						//5.- Secciones Activas
@@ -309,12 +309,12 @@ namespace CyriVex
 						DAL.DataAccess.SetValidacionCandidatos(vCandidatos);
 
 						//6.- Nuevo Candidato
-						string Result = PosSW.GetCandidatoDispositivo(config.terminal);
-						DAL.DataAccess.NuevoCandidato(Result);
+						string candidato = PosSW.GetCandidatoDispositivo(config.terminal);
+						DAL.DataAccess.NuevoCandidato(candidato);
 
 						//7.- Frases
-						string[] arrListStr1 = PosSW.GetFrases(config.terminal);
-						DAL.DataAccess.SalvarFrases(arrListStr1);
+						string[] frases = PosSW.GetFrases(config.terminal);
+						DAL.DataAccess.SalvarFrases(frases);
 
 						//8.- Usuarios
 						DSCyriVex.tUsuariosDataTable Usuarios = ws.GetUsuarios();
@@ -369,25 +369,25 @@ namespace CyriVex
 				if (data.Rows.Count > 0)
 				{
 					//Obtener datos del usuario
-					DAL.UsuarioRegistrado existe = new DAL.UsuarioRegistrado();
-					existe.id = data[0].idUsuario;
-					existe.usuario = data[0].usuario;
-					existe.clave = data[0].clave;
-					existe.nombre = (data[0].nombre + ' ' + data[0].apellidos);
-					existe.idEstado = data[0].idEstado;
-					existe.idMunicipio = data[0].idMunicipio;
-					existe.idCasilla = data[0].idCasilla;
-					existe.idSecion = data[0].idSecion;
-					existe.recordar = false;
-					existe.ispresidente = data[0].ispresidente;
-					existe.issenado = data[0].issenado;
-					existe.isgobernador = data[0].isgobernador;
-					existe.isalcalde = data[0].isalcalde;
-					existe.isfederales = data[0].isfederales;
-					existe.islocales = data[0].islocales;
+					DAL.UsuarioRegistrado usuario = new DAL.UsuarioRegistrado();
+					usuario.id = data[0].idUsuario;
+					usuario.usuario = data[0].usuario;
+					usuario.clave = data[0].clave;
+					usuario.nombre = (data[0].nombre + ' ' + data[0].apellidos);
+					usuario.idEstado = data[0].idEstado;
+					usuario.idMunicipio = data[0].idMunicipio;
+					usuario.idCasilla = data[0].idCasilla;
+					usuario.idSecion = data[0].idSecion;
+					usuario.recordar = false;
+					usuario.ispresidente = data[0].ispresidente;
+					usuario.issenado = data[0].issenado;
+					usuario.isgobernador = data[0].isgobernador;
+					usuario.isalcalde = data[0].isalcalde;
+					usuario.isfederales = data[0].isfederales;
+					usuario.islocales = data[0].islocales;
 
 					//Insertar y salvar datos del usuario
-					DAL.DataAccess.SetUsuarioRegistrado(existe);
+					DAL.DataAccess.SetUsuarioRegistrado(usuario);
 
 					return true;
 				}
@@ -448,7 +448,7 @@ namespace CyriVex
 
 		protected override void OnPostExecute(Java.Lang.Object result)
 		{
-			_ownerActivity.ShowMessage2("Actualización Finalizada", publicidad);
+			_ownerActivity.AbrirSiguientePantalla("Actualización Finalizada", publicidad);
 		}
 	}
 
@@ -541,8 +541,8 @@ namespace CyriVex
 		{
 			string root = Android.OS.Environment.ExternalStorageDirectory.Path;
 			var file_to_decompress = System.IO.File.OpenRead(filePath);
-			var archivo11 = System.IO.Path.Combine(root + "/CyriVex", "CyriVex1.db");
-			var decompressed_file = System.IO.File.Create(archivo11);
+			var archivoDestino = System.IO.Path.Combine(root + "/CyriVex", "CyriVex1.db");
+			var decompressed_file = System.IO.File.Create(archivoDestino);
 			System.IO.Compression.GZipStream decompress_stream = null;
 
 			try
@@ -610,7 +610,7 @@ namespace CyriVex
 
 		protected override void OnPostExecute(Java.Lang.Object result)
 		{
-			_ownerActivity.ShowMessage(Resource.String.Actulizado, _publicidad.Replace(".gz", ""));
+			_ownerActivity.ActualizarInfo(Resource.String.Actulizado, _publicidad.Replace(".gz", ""));
 		}
 	}
 

@@ -101,10 +101,10 @@ namespace CyriVex.Certificacion
             certificacion.terminal = config.terminal;
             if (rc != null)
             {
-                certificacion.idestado = Convert.ToInt32(rc.IdEstado);
-                certificacion.idmunicipio = Convert.ToInt32(rc.IdMunicipio);
-                certificacion.idseccion = Convert.ToInt32(rc.IdSeccion);
-                certificacion.idcasilla = Convert.ToString(rc.Casilla);
+                certificacion.idestado = rc.IdEstado;
+                certificacion.idmunicipio = rc.IdMunicipio;
+                certificacion.idseccion = rc.IdSeccion;
+                certificacion.idcasilla = rc.Casilla;
             }
             else if (usuario != null)
             {

@@ -173,7 +173,7 @@ namespace CyriVex.Configurar
                 }
 
                 //4.- Asignar la casilla y guardar su información
-                wsDorlaVikD.DCasillaInfo info = ws.AsignarCasilla(Convert.ToInt64(rep.Id), config.terminal, rep.Pin);
+                wsDorlaVikD.DCasillaInfo info = ws.AsignarCasilla(rep.Id, config.terminal, rep.Pin);
                 if (info != null)
                 {
                     DAccesoDatos.GuardarInfoCasilla(info);

@@ -134,7 +134,7 @@ namespace CyriVex.Dia_D
                         {
                             DSCyriVex.tVotacionesRow r = dtVotaciones.NewtVotacionesRow();
                             r.idvotacion = Guid.Parse(v.id);
-                            r.idUsuario = Convert.ToInt32(v.idUsuario);
+                            r.idUsuario = v.idUsuario;
                             r.idPresidente = Convert.ToInt32(v.idPresidente);
                             r.idSenador = Convert.ToInt32(v.idSenador);
                             r.idGobernador = Convert.ToInt32(v.idGobernador);

@@ -76,10 +76,10 @@ namespace CyriVex.Dia_D
                     DAL.PruebasApp prueba = DAL.DataAccess.GetPruebaApp();
                     prueba.idusuario = usuario != null ? usuario.id : Convert.ToInt32(_rc.Id);
                     prueba.terminal = config.terminal;
-                    prueba.idestado = Convert.ToInt32(_rc.IdEstado);
-                    prueba.idmunicipio = Convert.ToInt32(_rc.IdMunicipio);
-                    prueba.idseccion = Convert.ToInt32(_rc.IdSeccion);
-                    prueba.idcasilla = Convert.ToString(_rc.Casilla);
+                    prueba.idestado = _rc.IdEstado;
+                    prueba.idmunicipio = _rc.IdMunicipio;
+                    prueba.idseccion = _rc.IdSeccion;
+                    prueba.idcasilla = _rc.Casilla;
                     prueba.fecha_asistencia_casilla = DateTime.Now;
                     prueba.fecha_inicio_proceso = DateTime.Now;
                     DAL.DataAccess.SetPruebaApp(prueba);
