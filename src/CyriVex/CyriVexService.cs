@@ -12,21 +12,21 @@ namespace CyriVex
         int tiempo_espera = 60; // Tiempo entre Procesos
         string msg = "No Existe información para actualizar...";
         System.Threading.Timer _timer;
-        System.Timers.Timer t;
+        System.Timers.Timer timer;
 
         public override void OnStart(Intent intent, int startId)
         {
             try
             {
                 base.OnStart(intent, startId);
-                DoStuff();
+                IniciarTemporizador();
             }
             catch (Exception) { }
         }
 
         public override void OnDestroy()
         {
-            t?.Dispose();
+            timer?.Dispose();
             base.OnDestroy();
         }
 
@@ -66,23 +66,23 @@ namespace CyriVex
             }
         }
 
-        private void DoStuff()
+        private void IniciarTemporizador()
         {
             try
             {
-                t?.Dispose();
-                t = new System.Timers.Timer();
-                t.Interval = 60000;
-                t.Elapsed += T_Elapsed;
-                t.Start();
+                timer?.Dispose();
+                timer = new System.Timers.Timer();
+                timer.Interval = 60000;
+                timer.Elapsed += Timer_Elapsed;
+                timer.Start();
             }
             catch (Exception) { }
         }
 
-        private void T_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        private void Timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            t.Stop();
-            t.Start();
+            timer.Stop();
+            timer.Start();
         }
 
         private void OnTimerStick()

@@ -49,10 +49,10 @@ namespace CyriVex
             {
                 return;
             }
-            AsignarPermisos();
+            AbrirPantallaInicial();
         }
 
-        private void AsignarPermisos()
+        private void AbrirPantallaInicial()
         {
             Intent intent;
             if (!ExistDatabase() || Resultados.DAccesoDatos.CargarRepCasilla() == null)
@@ -95,14 +95,14 @@ namespace CyriVex
 
         public void NotificarUsuario(string titulo, string mensaje)
         {
-            var progress = new Android.Support.V7.App.AlertDialog.Builder(this, Resource.Style.MyAlertDialogTheme);
-            progress.SetTitle(titulo);
-            progress.SetMessage(mensaje);
-            progress.SetPositiveButton("Ok", (s, e) =>
+            var builder = new Android.Support.V7.App.AlertDialog.Builder(this, Resource.Style.MyAlertDialogTheme);
+            builder.SetTitle(titulo);
+            builder.SetMessage(mensaje);
+            builder.SetPositiveButton("Ok", (s, e) =>
             {
                 Android.OS.Process.KillProcess(Android.OS.Process.MyPid());
             });
-            var alert = progress.Create();
+            var alert = builder.Create();
             alert.Show();
         }
 

@@ -105,8 +105,8 @@ namespace CyriVex.UbicaCasilla
             if (CyriVex.Resultados.DAccesoDatos.ValidarModoProduccion() == true)
             {
                 Finish();
-                Intent intent3 = new Intent(this, typeof(CyriVex.Menu.MenuMainActivity));
-                StartActivity(intent3);
+                Intent intent = new Intent(this, typeof(CyriVex.Menu.MenuMainActivity));
+                StartActivity(intent);
             }
         }
     }

@@ -30,8 +30,8 @@ namespace CyriVex.UbicaCasilla
             if (DAccesoDatos.ValidarModoProduccion())
             {
                 Finish();
-                var inent = new Intent(this, typeof(MenuMainActivity));
-                StartActivity(inent);
+                var intent = new Intent(this, typeof(MenuMainActivity));
+                StartActivity(intent);
             }
         }
 
