@@ -517,11 +517,6 @@ namespace CyriVex.Encuesta
         }
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            switch (item.ItemId)
-            {
-
-            }
-
             OnBackPressed();
 
             return true;
